@@ -23,7 +23,7 @@ namespace New
             get { return _members.ManagedPeerType; }
         }
 
-        [Register ("do", "(Lcom/dalvanor/sdk/DalvaNor$Listener;)V", "GetDo_Lcom_dalvanor_sdk_DalvaNor_Listener_Handler")]
+        [Register ("do", "(Lcom/dalvanor/sdk/DalvaNor$Listener;)V", "GetDo_Lcom_dalvanor_sdk_DalvaNor_Listener_Handler:New.Case, NorteRa.Xamarin.Android.dalvaNor.SDK")]
         public override unsafe void StartWithListener (global::Com.Dalvanor.Sdk.DalvaNor.IListener? p0)
         {
             try {

@@ -6,12 +6,12 @@ namespace While
 {
 	// Metadata.xml XPath class reference: path="//package[@name='while']/interface[@name='if']"
 	[global::Android.Runtime.Register ("while/if", DoNotGenerateAcw=true)]
-	internal class IStatementRunnerInvoker : global::Java.Lang.Object, global::While.IStatementRunner {
+	internal class IIfInvoker : global::Java.Lang.Object, global::While.IIf {
 		/// <summary>
 		/// Peer members keyed by the JNI name "while/if" are shared by every instance, so the Java
 		/// class behind this name is resolved once per type, not per object.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("while/if", typeof (IStatementRunnerInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("while/if", typeof (IIfInvoker));
 
 		/// <summary>
 		/// The class of the declared interface, used only by Validate. It differs from class_ref,
@@ -41,9 +41,9 @@ namespace While
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static new global::While.IStatementRunner? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static new global::While.IIf? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::While.IIf> (handle, transfer);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace While
 		/// It is promoted to a global reference so method lookups can use it later from any thread.
 		/// The local one is then freed so it does not take a slot in the local-reference table.
 		/// </summary>
-		public IStatementRunnerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IIfInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -106,7 +106,7 @@ namespace While
 		/// </summary>
 		static void n_Do_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.Execute (p0!, p1!);
@@ -149,7 +149,7 @@ namespace While
 
 		static void n_Do_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// The Throwable handle is borrowed like the strings. The wrapper does not take over
@@ -174,7 +174,7 @@ namespace While
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
 			// A null cause is passed to Java as a null reference.
-			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_do_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -191,7 +191,7 @@ namespace While
 
 		static void n_For_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.Iterate (p0!, p1!);
@@ -228,7 +228,7 @@ namespace While
 
 		static void n_If_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.Branch (p0!, p1!);
@@ -265,7 +265,7 @@ namespace While
 
 		static void n_If_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Throwable? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (native_p2, JniHandleOwnership.DoNotTransfer)!;
@@ -287,7 +287,7 @@ namespace While
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_if_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -304,7 +304,7 @@ namespace While
 
 		static void n_New_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.New (p0!, p1!);
@@ -340,7 +340,7 @@ namespace While
 
 		static void n_Try_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::While.IStatementRunner __this = global::Java.Lang.Object.GetObject<global::While.IStatementRunner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::While.IIf __this = global::Java.Lang.Object.GetObject<global::While.IIf> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.Attempt (p0!, p1!);
