@@ -1,0 +1,2 @@
+// Uses each part's public API on the stand-in host (stubs/), printing what it gets.
+Part001.Run ();
