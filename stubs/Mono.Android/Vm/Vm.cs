@@ -179,6 +179,15 @@ namespace JavaVm
 			throw new NotSupportedException ("no Java descriptor for " + t);
 		}
 
+		static bool HasDesc (Type t) => t == typeof (void) || t.IsPrimitive || t == typeof (string) || t == typeof (object) || (t.IsArray ? HasDesc (t.GetElementType ()) : IsJavaType (t));
+
+		/// <summary>Members whose C# types say nothing in Java (stand-in helpers) are not Java members.</summary>
+		static bool IsJavaMember (MemberInfo m) => m switch {
+			MethodBase mb => mb.GetCustomAttribute<JavaSigAttribute> () != null || (mb.GetParameters ().All (p => HasDesc (p.ParameterType)) && (mb is not MethodInfo mi || HasDesc (mi.ReturnType))),
+			FieldInfo f => f.GetCustomAttribute<JavaSigAttribute> () != null || HasDesc (f.FieldType),
+			_ => false,
+		};
+
 		static string SigOf (MethodBase m)
 		{
 			var sig = m.GetCustomAttribute<JavaSigAttribute> ();
@@ -227,11 +236,11 @@ namespace JavaVm
 					if (IsJavaType (i))
 						c.Interfaces.Add (ClassFor (i));
 				const BindingFlags all = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
-				foreach (var m in t.GetMethods (all).Where (m => !m.IsSpecialName))
+				foreach (var m in t.GetMethods (all).Where (m => !m.IsSpecialName && IsJavaMember (m)))
 					c.Methods [m.Name + SigOf (m)] = new JMethod { Name = m.Name, Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
-				foreach (var ctor in t.GetConstructors (BindingFlags.Public | BindingFlags.Instance))
+				foreach (var ctor in t.GetConstructors (BindingFlags.Public | BindingFlags.Instance).Where (IsJavaMember))
 						c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };
-				foreach (var f in t.GetFields (all))
+				foreach (var f in t.GetFields (all).Where (IsJavaMember))
 					c.Fields [f.Name + ":" + (f.GetCustomAttribute<JavaSigAttribute> ()?.Sig ?? Desc (f.FieldType))] = new JField { Name = f.Name, Sig = Desc (f.FieldType), IsStatic = f.IsStatic, Clr = f };
 				return c;
 			}
