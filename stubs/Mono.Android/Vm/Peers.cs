@@ -285,7 +285,8 @@ namespace JavaVm
 			if (!acw.Regs.TryGetValue (key, out var reg))
 				throw new JavaThrow (new java.lang.AbstractMethodError (ClassOf (self).Name + "." + key));
 			var parts = reg.connector.Split (new [] { ':' }, 2);
-			var handlerType = parts.Length > 1 ? Type.GetType (parts [1], true) : reg.declaring;
+			// a nested type is written Outer/Inner in a connector, as in Java-style names
+			var handlerType = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : reg.declaring;
 			var handler = handlerType.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
 				?? throw new MissingMethodException (handlerType.FullName, parts [0]);
 			var d = (Delegate) handler.Invoke (null, null);
