@@ -240,8 +240,10 @@ namespace JavaVm
 					c.Methods [m.Name + SigOf (m)] = new JMethod { Name = m.Name, Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
 				foreach (var ctor in t.GetConstructors (BindingFlags.Public | BindingFlags.Instance).Where (IsJavaMember))
 						c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };
-				foreach (var f in t.GetFields (all).Where (IsJavaMember))
-					c.Fields [f.Name + ":" + (f.GetCustomAttribute<JavaSigAttribute> ()?.Sig ?? Desc (f.FieldType))] = new JField { Name = f.Name, Sig = Desc (f.FieldType), IsStatic = f.IsStatic, Clr = f };
+				foreach (var f in t.GetFields (all).Where (IsJavaMember)) {
+					var fname = f.GetCustomAttribute<JavaNameAttribute> ()?.Name ?? f.Name;
+					c.Fields [fname + ":" + (f.GetCustomAttribute<JavaSigAttribute> ()?.Sig ?? Desc (f.FieldType))] = new JField { Name = fname, Sig = Desc (f.FieldType), IsStatic = f.IsStatic, Clr = f };
+				}
 				return c;
 			}
 		}
@@ -421,5 +423,13 @@ namespace JavaVm
 	{
 		public readonly string Sig;
 		public JavaSigAttribute (string sig) { Sig = sig; }
+	}
+
+	/// <summary>A Java field name C# can't use, e.g. a Kotlin companion field named like its nested class <c>Companion</c>.</summary>
+	[AttributeUsage (AttributeTargets.Field)]
+	public sealed class JavaNameAttribute : Attribute
+	{
+		public readonly string Name;
+		public JavaNameAttribute (string name) { Name = name; }
 	}
 }
