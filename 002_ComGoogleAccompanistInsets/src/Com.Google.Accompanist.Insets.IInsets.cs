@@ -41,12 +41,12 @@ namespace Com.Google.Accompanist.Insets
 	/// Every member is forwarded over JNI.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/google/accompanist/insets/Insets", DoNotGenerateAcw=true)]
-	internal class IInsetsInvoker : global::Java.Lang.Object, IInsets {
+	internal unsafe class IInsetsInvoker : global::Java.Lang.Object, IInsets {
 
 		/// <summary>
 		/// Looked up once when the type is first initialized and held for the life of the process.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/accompanist/insets/Insets", "Com.Google.Accompanist.Insets.IInsetsInvoker");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/accompanist/insets/Insets");
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/accompanist/insets/Insets", typeof (IInsetsInvoker));
 

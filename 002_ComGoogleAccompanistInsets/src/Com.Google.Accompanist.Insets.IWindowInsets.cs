@@ -46,13 +46,15 @@ namespace Com.Google.Accompanist.Insets
 
 	}
 
+	// Left out of the build: IWindowInsetsInvoker.cs holds the fuller copy of this invoker (with Validate).
+#if false
 	[global::Android.Runtime.Register ("com/google/accompanist/insets/WindowInsets", DoNotGenerateAcw=true)]
-	internal class IWindowInsetsInvoker : global::Java.Lang.Object, IWindowInsets {
+	internal unsafe class IWindowInsetsInvoker : global::Java.Lang.Object, IWindowInsets {
 
 		/// <summary>
 		/// Looked up once when the type is first initialized and kept for the life of the process.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/accompanist/insets/WindowInsets", "Com.Google.Accompanist.Insets.IWindowInsetsInvoker");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/accompanist/insets/WindowInsets");
 
 		/// <summary>
 		/// Member ids are resolved against the WindowInsets interface. Each call then dispatches on
@@ -350,4 +352,5 @@ namespace Com.Google.Accompanist.Insets
 
 	}
 
+#endif
 }

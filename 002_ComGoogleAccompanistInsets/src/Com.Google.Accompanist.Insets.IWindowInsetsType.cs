@@ -47,18 +47,20 @@ namespace Com.Google.Accompanist.Insets
 
 	}
 
+	// Left out of the build: IWindowInsetsTypeInvoker.cs holds the fuller copy of this invoker (with Validate).
+#if false
 	/// <summary>
 	/// Wraps Java objects that implement WindowInsets$Type with no managed class of their own. The
 	/// $ in the name marks a nested Java type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/google/accompanist/insets/WindowInsets$Type", DoNotGenerateAcw=true)]
-	internal class IWindowInsetsTypeInvoker : global::Java.Lang.Object, IWindowInsetsType {
+	internal unsafe class IWindowInsetsTypeInvoker : global::Java.Lang.Object, IWindowInsetsType {
 
 		/// <summary>
 		/// Looked up once when the type is initialized. The nested-type name must keep its $
 		/// separator.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/accompanist/insets/WindowInsets$Type", "Com.Google.Accompanist.Insets.IWindowInsetsTypeInvoker");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/accompanist/insets/WindowInsets$Type");
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/accompanist/insets/WindowInsets$Type", typeof (IWindowInsetsTypeInvoker));
 
@@ -343,4 +345,5 @@ namespace Com.Google.Accompanist.Insets
 
 	}
 
+#endif
 }
