@@ -17,8 +17,8 @@ static class Part002
 		return Java.Lang.Object.GetObject<View> (h, JniHandleOwnership.TransferLocalRef);
 	}
 
-	/// <summary>The system's part: it builds the window's insets (type, left, top, right, bottom) and dispatches them to the view.</summary>
-	public static void Dispatch (View view, params (int type, int left, int top, int right, int bottom)[] sizes)
+	/// <summary>The system's part: the window's insets (type, left, top, right, bottom) as an android.view.WindowInsets.</summary>
+	public static IntPtr SystemInsets (params (int type, int left, int top, int right, int bottom)[] sizes)
 	{
 		IntPtr builder = JNIEnv.StartCreateInstance ("android/view/WindowInsets$Builder", "()V");
 		JNIEnv.FinishCreateInstance (builder, "()V");
@@ -30,12 +30,37 @@ static class Part002
 			JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (builder, setInsets, new JValue (s.type), new JValue (insets)));
 			JNIEnv.DeleteLocalRef (insets);
 		}
-		IntPtr windowInsets = JNIEnv.CallObjectMethod (builder, JNIEnv.GetMethodID (builderClass, "build", "()Landroid/view/WindowInsets;"));
-		IntPtr dispatch = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), "dispatchApplyWindowInsets", "(Landroid/view/WindowInsets;)Landroid/view/WindowInsets;");
-		JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (view.Handle, dispatch, new JValue (windowInsets)));
-		JNIEnv.DeleteLocalRef (windowInsets);
-		JNIEnv.DeleteLocalRef (builder);
+		return JNIEnv.CallObjectMethod (builder, JNIEnv.GetMethodID (builderClass, "build", "()Landroid/view/WindowInsets;"));
 	}
+
+	static IntPtr CallView (View view, string name, string sig, params JValue[] args)
+		=> JNIEnv.CallObjectMethod (view.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), name, sig), args);
+
+	/// <summary>The system dispatches the window's insets to the view.</summary>
+	public static void Dispatch (View view, params (int type, int left, int top, int right, int bottom)[] sizes)
+		=> CallView (view, "dispatchApplyWindowInsets", "(Landroid/view/WindowInsets;)Landroid/view/WindowInsets;", new JValue (SystemInsets (sizes)));
+
+	/// <summary>The system prepares an inset animation of the given types on the view.</summary>
+	public static IntPtr PrepareAnimation (View view, int type)
+	{
+		IntPtr animation = JNIEnv.StartCreateInstance ("android/view/WindowInsetsAnimation", "(ILandroid/view/animation/Interpolator;J)V");
+		JNIEnv.FinishCreateInstance (animation, "(ILandroid/view/animation/Interpolator;J)V", new JValue (type), new JValue (IntPtr.Zero), new JValue (250L));
+		CallView (view, "dispatchWindowInsetsAnimationPrepare", "(Landroid/view/WindowInsetsAnimation;)V", new JValue (animation));
+		return animation;
+	}
+
+	/// <summary>The system moves the animation to a fraction, with the insets of that moment.</summary>
+	public static void AnimationProgress (View view, IntPtr animation, float fraction, params (int type, int left, int top, int right, int bottom)[] sizes)
+	{
+		JNIEnv.CallVoidMethod (animation, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/WindowInsetsAnimation"), "setFraction", "(F)V"), new JValue (fraction));
+		IntPtr running = JNIEnv.StartCreateInstance ("java/util/ArrayList", "()V");
+		JNIEnv.FinishCreateInstance (running, "()V");
+		JNIEnv.CallBooleanMethod (running, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/ArrayList"), "add", "(Ljava/lang/Object;)Z"), new JValue (animation));
+		CallView (view, "dispatchWindowInsetsAnimationProgress", "(Landroid/view/WindowInsets;Ljava/util/List;)Landroid/view/WindowInsets;", new JValue (SystemInsets (sizes)), new JValue (running));
+	}
+
+	public static void EndAnimation (View view, IntPtr animation)
+		=> CallView (view, "dispatchWindowInsetsAnimationEnd", "(Landroid/view/WindowInsetsAnimation;)V", new JValue (animation));
 
 	/// <summary>Java calling a managed object's getter by hand, as Java code would.</summary>
 	public static IntPtr CallJava (IJavaObject self, string jniClass, string name, string sig)
@@ -80,15 +105,19 @@ static class Part002
 		Console.WriteLine ("== 002 window insets");
 		var view = NewView ();
 		var observer = new ViewWindowInsetObserver (view);
-		var insets = observer.Start (true, false);
-		Console.WriteLine ($"Start(consume: true, animations: false) -> IsObserving={observer.IsObserving}");
+		var insets = observer.Start (true, true);
+		Console.WriteLine ($"Start(consume: true, animations: true) -> IsObserving={observer.IsObserving}");
 		Dispatch (view, (StatusBars, 0, 63, 0, 0), (NavigationBars, 0, 0, 0, 126), (Ime, 0, 0, 0, 0), (SystemGestures, 30, 0, 30, 0), (DisplayCutout, 0, 80, 0, 0));
 		Console.WriteLine ("system dispatch: status bar t63, navigation bar b126, IME none, gestures l30 r30, cutout t80");
 		foreach (var (name, type) in new [] { ("StatusBars", insets.StatusBars), ("NavigationBars", insets.NavigationBars), ("Ime", insets.Ime), ("SystemGestures", insets.SystemGestures), ("DisplayCutout", insets.DisplayCutout), ("SystemBars", insets.SystemBars) })
 			Console.WriteLine ($"  {name}: {Sides (type)}, visible={type.IsVisible}");
-		Dispatch (view, (StatusBars, 0, 63, 0, 0), (NavigationBars, 0, 0, 0, 126), (Ime, 0, 0, 0, 840));
 		var ime = insets.Ime;
-		Console.WriteLine ($"system dispatch: IME b840 -> Ime layout {Sides (ime.LayoutInsets)}, animated {Sides (ime.AnimatedInsets)}, fraction={ime.AnimationFraction}, inProgress={ime.AnimationInProgress}, visible={ime.IsVisible}");
+		var opening = PrepareAnimation (view, Ime);
+		Dispatch (view, (StatusBars, 0, 63, 0, 0), (NavigationBars, 0, 0, 0, 126), (Ime, 0, 0, 0, 840));
+		AnimationProgress (view, opening, 0.5f, (Ime, 0, 0, 0, 420));
+		Console.WriteLine ($"system animates the IME to b840, now at 0.5 (b420) -> Ime layout {Sides (ime.LayoutInsets)}, animated {Sides (ime.AnimatedInsets)}, fraction={ime.AnimationFraction}, inProgress={ime.AnimationInProgress}, visible={ime.IsVisible}");
+		EndAnimation (view, opening);
+		Console.WriteLine ($"animation ends -> Ime animated {Sides (ime.AnimatedInsets)}, fraction={ime.AnimationFraction}, inProgress={ime.AnimationInProgress}");
 		observer.Stop ();
 		Dispatch (view, (Ime, 0, 0, 0, 0));
 		Console.WriteLine ($"Stop() -> IsObserving={observer.IsObserving}; a later dispatch (IME none) leaves Ime at {Sides (insets.Ime)}");

@@ -6,10 +6,10 @@ using Xunit;
 
 public class Part002Tests
 {
-	static (Android.Views.View, IWindowInsets) Observe ()
+	static (Android.Views.View, IWindowInsets) Observe (bool animations = false)
 	{
 		var view = Part002.NewView ();
-		return (view, new ViewWindowInsetObserver (view).Start (false, false));
+		return (view, new ViewWindowInsetObserver (view).Start (false, animations));
 	}
 
 	[Fact]
@@ -30,13 +30,16 @@ public class Part002Tests
 	[Fact]
 	public void InsetCategoriesAndOneTypesValues ()
 	{
-		var (view, insets) = Observe ();
+		var (view, insets) = Observe (animations: true);
 		Part002.Dispatch (view, (Part002.StatusBars, 0, 50, 0, 0), (Part002.NavigationBars, 0, 0, 0, 90), (Part002.SystemGestures, 20, 0, 20, 0), (Part002.DisplayCutout, 0, 70, 0, 0));
 		Assert.Equal ((50, 90, 20, 70, 0), (insets.StatusBars.Top, insets.NavigationBars.Bottom, insets.SystemGestures.Left, insets.DisplayCutout.Top, insets.Ime.Bottom));
-		var bars = insets.SystemBars;
-		Assert.Equal ("l0 t50 r0 b90", Part002.Sides (bars.LayoutInsets));
-		Assert.Equal ("l0 t50 r0 b90", Part002.Sides (bars.AnimatedInsets));
-		Assert.Equal ((0f, false, true, false), (bars.AnimationFraction, bars.AnimationInProgress, bars.IsVisible, insets.Ime.IsVisible));
+		Assert.Equal (("l0 t50 r0 b90", false), (Part002.Sides (insets.SystemBars), insets.Ime.IsVisible));
+		var ime = insets.Ime;
+		var animation = Part002.PrepareAnimation (view, Part002.Ime);
+		Part002.Dispatch (view, (Part002.Ime, 0, 0, 0, 600));
+		Part002.AnimationProgress (view, animation, 0.25f, (Part002.Ime, 0, 0, 0, 150));
+		Assert.Equal (("l0 t0 r0 b600", "l0 t0 r0 b150"), (Part002.Sides (ime.LayoutInsets), Part002.Sides (ime.AnimatedInsets)));
+		Assert.Equal ((0.25f, true, true), (ime.AnimationFraction, ime.AnimationInProgress, ime.IsVisible));
 	}
 
 	[Fact]

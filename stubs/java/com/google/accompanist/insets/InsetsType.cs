@@ -16,19 +16,33 @@ namespace com.google.accompanist.insets
 		public int getTop () => top;
 	}
 
-	/// <summary>One inset type. With no animation running its animated insets are its layout insets.</summary>
+	/// <summary>One inset type. Its animated insets follow its layout insets unless an inset animation is running.</summary>
 	public sealed class InsetsType : java.lang.Object, WindowInsets.Type
 	{
 		readonly SideInsets layout = new SideInsets (), animated = new SideInsets ();
-		bool visible;
+		bool visible, inProgress;
 		float fraction;
-		bool inProgress;
 
 		internal void update (android.graphics.Insets insets, bool visible)
 		{
 			layout.set (insets.left, insets.top, insets.right, insets.bottom);
-			animated.set (insets.left, insets.top, insets.right, insets.bottom);
+			if (!inProgress)
+				animated.set (insets.left, insets.top, insets.right, insets.bottom);
 			this.visible = visible;
+		}
+
+		internal void begin () => (inProgress, fraction) = (true, 0f);
+
+		internal void progress (android.graphics.Insets insets, float fraction)
+		{
+			animated.set (insets.left, insets.top, insets.right, insets.bottom);
+			this.fraction = fraction;
+		}
+
+		internal void end ()
+		{
+			(inProgress, fraction) = (false, 0f);
+			animated.set (layout.getLeft (), layout.getTop (), layout.getRight (), layout.getBottom ());
 		}
 
 		public Insets getAnimatedInsets () => animated;
