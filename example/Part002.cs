@@ -33,19 +33,18 @@ static class Part002
 		return JNIEnv.CallObjectMethod (builder, JNIEnv.GetMethodID (builderClass, "build", "()Landroid/view/WindowInsets;"));
 	}
 
-	static IntPtr CallView (View view, string name, string sig, params JValue[] args)
-		=> JNIEnv.CallObjectMethod (view.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), name, sig), args);
+	static IntPtr ViewMethod (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/View"), name, sig);
 
 	/// <summary>The system dispatches the window's insets to the view.</summary>
 	public static void Dispatch (View view, params (int type, int left, int top, int right, int bottom)[] sizes)
-		=> CallView (view, "dispatchApplyWindowInsets", "(Landroid/view/WindowInsets;)Landroid/view/WindowInsets;", new JValue (SystemInsets (sizes)));
+		=> JNIEnv.CallObjectMethod (view.Handle, ViewMethod ("dispatchApplyWindowInsets", "(Landroid/view/WindowInsets;)Landroid/view/WindowInsets;"), new JValue (SystemInsets (sizes)));
 
 	/// <summary>The system prepares an inset animation of the given types on the view.</summary>
 	public static IntPtr PrepareAnimation (View view, int type)
 	{
 		IntPtr animation = JNIEnv.StartCreateInstance ("android/view/WindowInsetsAnimation", "(ILandroid/view/animation/Interpolator;J)V");
 		JNIEnv.FinishCreateInstance (animation, "(ILandroid/view/animation/Interpolator;J)V", new JValue (type), new JValue (IntPtr.Zero), new JValue (250L));
-		CallView (view, "dispatchWindowInsetsAnimationPrepare", "(Landroid/view/WindowInsetsAnimation;)V", new JValue (animation));
+		JNIEnv.CallVoidMethod (view.Handle, ViewMethod ("dispatchWindowInsetsAnimationPrepare", "(Landroid/view/WindowInsetsAnimation;)V"), new JValue (animation));
 		return animation;
 	}
 
@@ -56,11 +55,11 @@ static class Part002
 		IntPtr running = JNIEnv.StartCreateInstance ("java/util/ArrayList", "()V");
 		JNIEnv.FinishCreateInstance (running, "()V");
 		JNIEnv.CallBooleanMethod (running, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/ArrayList"), "add", "(Ljava/lang/Object;)Z"), new JValue (animation));
-		CallView (view, "dispatchWindowInsetsAnimationProgress", "(Landroid/view/WindowInsets;Ljava/util/List;)Landroid/view/WindowInsets;", new JValue (SystemInsets (sizes)), new JValue (running));
+		JNIEnv.CallObjectMethod (view.Handle, ViewMethod ("dispatchWindowInsetsAnimationProgress", "(Landroid/view/WindowInsets;Ljava/util/List;)Landroid/view/WindowInsets;"), new JValue (SystemInsets (sizes)), new JValue (running));
 	}
 
 	public static void EndAnimation (View view, IntPtr animation)
-		=> CallView (view, "dispatchWindowInsetsAnimationEnd", "(Landroid/view/WindowInsetsAnimation;)V", new JValue (animation));
+		=> JNIEnv.CallVoidMethod (view.Handle, ViewMethod ("dispatchWindowInsetsAnimationEnd", "(Landroid/view/WindowInsetsAnimation;)V"), new JValue (animation));
 
 	/// <summary>Java calling a managed object's getter by hand, as Java code would.</summary>
 	public static IntPtr CallJava (IJavaObject self, string jniClass, string name, string sig)
