@@ -8,6 +8,11 @@ using Java.Interop;
 using Math = Java.Lang.Math;
 
 namespace Com.Airbnb.Lottie.Compose {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.airbnb.lottie.compose']/interface[@name='LottieCompositionSpec']"
+	[Register ("com/airbnb/lottie/compose/LottieCompositionSpec", "", "Com.Airbnb.Lottie.Compose.ILottieCompositionSpecInvoker")]
+	public partial interface ILottieCompositionSpec : IJavaObject, IDisposable, IJavaPeerable {
+	}
+
 	/// <summary>
 	/// This wraps any Java object implementing LottieCompositionSpec when no more specific managed
 	/// type is mapped for its class.
