@@ -10,7 +10,7 @@ namespace Android.Net {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/net/Uri", typeof (Uri));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
