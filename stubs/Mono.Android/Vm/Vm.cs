@@ -159,7 +159,7 @@ namespace JavaVm
 
 		public static bool IsJavaType (Type t) => t.Assembly == typeof (Vm).Assembly && t.Namespace != null && char.IsLower (t.Namespace [0]);
 
-		public static string JniName (Type t) => t.IsNested ? JniName (t.DeclaringType) + "$" + t.Name : t.Namespace.Replace ('.', '/') + "/" + t.Name;
+		public static string JniName (Type t) => (t.IsNested ? JniName (t.DeclaringType) + "$" : t.Namespace.Replace ('.', '/') + "/") + (t.GetCustomAttribute<JavaNameAttribute> ()?.Name ?? t.Name);
 
 		public static string Desc (Type t)
 		{
@@ -425,8 +425,9 @@ namespace JavaVm
 		public JavaSigAttribute (string sig) { Sig = sig; }
 	}
 
-	/// <summary>A Java field name C# can't use, e.g. a Kotlin companion field named like its nested class <c>Companion</c>.</summary>
-	[AttributeUsage (AttributeTargets.Field)]
+	/// <summary>A Java field name C# can't use, e.g. a Kotlin companion field named like its nested class <c>Companion</c>;
+	/// or a nested class name, e.g. <c>import/if$if</c> (a class can't be named as the class or a method around it).</summary>
+	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Class | AttributeTargets.Interface)]
 	public sealed class JavaNameAttribute : Attribute
 	{
 		public readonly string Name;
