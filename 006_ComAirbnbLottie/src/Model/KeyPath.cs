@@ -1,0 +1,37 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Airbnb.Lottie.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.airbnb.lottie.model']/class[@name='KeyPath']"
+	[global::Android.Runtime.Register ("com/airbnb/lottie/model/KeyPath", DoNotGenerateAcw=true)]
+	public partial class KeyPath : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/airbnb/lottie/model/KeyPath", typeof (KeyPath));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected KeyPath (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
