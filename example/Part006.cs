@@ -186,7 +186,7 @@ static class Part006
 		Console.WriteLine ($"Java -> managed content '{CallString (shape, "getName", "()Ljava/lang/String;")}': draw alpha 0x80 -> pixel {canvasBitmap.GetPixel (0, 0):x8}; getBounds (1,1,10,20) x(2,3) -> ({rect.Left},{rect.Top},{rect.Right},{rect.Bottom}); modifyShape -> closed={closed.Closed}");
 		var model = CallObject<IContent> (shape, "toContent", "(Lcom/airbnb/lottie/LottieDrawable;Lcom/airbnb/lottie/model/layer/BaseLayer;)Lcom/airbnb/lottie/animation/content/Content;", new JValue (IntPtr.Zero), new JValue (layer));
 		var anim = CallObject<BaseKeyframeAnimation> (shape, "createAnimation", "()Lcom/airbnb/lottie/animation/keyframe/BaseKeyframeAnimation;");
-		Console.WriteLine ($"Java -> managed model/animatable: toContent -> {model.Name}; createAnimation -> progress {anim.Progress}; isStatic={CallBool (shape, "isStatic", "()Z")}");
+		Console.WriteLine ($"Java -> managed model/animatable: toContent -> {model.Name}; createAnimation -> progress {anim.Progress}; getKeyframes -> {JavaList.FromJniHandle (JNIEnv.CallObjectMethod (shape.Handle, Id (shape, "getKeyframes", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef).Count} keyframes; isStatic={CallBool (shape, "isStatic", "()Z")}");
 
 		var javaModel = Java.Lang.Object.GetObject<IContentModel> (trimPath.Handle, JniHandleOwnership.DoNotTransfer)!;
 		var javaLayer = Java.Lang.Object.GetObject<IDrawingContent> (layer.Handle, JniHandleOwnership.DoNotTransfer)!;
