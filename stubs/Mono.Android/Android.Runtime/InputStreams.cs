@@ -1,5 +1,4 @@
-// Stand-in for .NET for Android's InputStreamInvoker and InputStreamAdapter: a java.io.InputStream read as a
-// System.IO.Stream, and a System.IO.Stream handed to Java as an InputStream (here: over a copy of its bytes).
+// Stand-in for .NET for Android's InputStreamInvoker / InputStreamAdapter: java.io.InputStream as System.IO.Stream and back (over a copy).
 using System;
 using System.IO;
 using JavaVm;

@@ -1,5 +1,4 @@
-// Stand-in for the Java side of com.airbnb.lottie.animation: the content interfaces, keyframe animations
-// (a progress value that tells its listeners when it changes) and TrimPathContent.
+// Stand-in for the Java side of com.airbnb.lottie.animation: content interfaces, keyframe animations (a progress that tells its listeners) and TrimPathContent.
 using System.Collections.Generic;
 
 namespace com.airbnb.lottie.animation.content

@@ -1,5 +1,4 @@
-// Stand-in for the Java side of com.airbnb.lottie: its callback interfaces, the composition / drawable /
-// image asset the bindings name, and a task that delivers a result to its listeners unless cancelled.
+// Stand-in for the Java side of com.airbnb.lottie: callback interfaces, composition, drawable, image asset and a cancellable task.
 using System.Collections.Generic;
 
 namespace com.airbnb.lottie

@@ -1,5 +1,4 @@
-// Stand-in for the Java side of com.airbnb.lottie.model: key paths, shape data, the trim path model
-// (whose content is a TrimPathContent) and layers (a null layer draws nothing; its bounds are its size).
+// Stand-in for the Java side of com.airbnb.lottie.model: key paths, shape data, the trim path model and layers (a null layer draws nothing).
 using System.Collections.Generic;
 
 namespace com.airbnb.lottie.model

@@ -1,5 +1,4 @@
-// Stand-in for the Java side of com.airbnb.lottie.network and com.airbnb.lottie.value: the fetcher, result and
-// cache interfaces, and the frame info / value callback the bindings name.
+// Stand-in for the Java side of com.airbnb.lottie.network and .value: fetcher, result and cache interfaces, frame info and value callback.
 namespace com.airbnb.lottie.network
 {
 	public interface LottieFetchResult : java.io.Closeable
