@@ -34,7 +34,6 @@ namespace android.graphics
 
 		public int getWidth () => width;
 		public int getHeight () => height;
-		public Config getConfig () => config;
 		public int getPixel (int x, int y) => pixels [y * width + x];
 	}
 }

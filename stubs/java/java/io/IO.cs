@@ -33,6 +33,5 @@ namespace java.io
 		int pos;
 		public ByteArrayInputStream (byte[] buf) { this.buf = buf; }
 		public override int read () => pos < buf.Length ? buf [pos++] : -1;
-		public virtual int available () => buf.Length - pos;
 	}
 }

@@ -13,8 +13,7 @@ namespace com.airbnb.lottie.model
 	{
 		readonly string[] keys;
 		public KeyPath (string[] keys) { this.keys = keys; }
-		public virtual string keysToString () => string.Join ("/", keys);
-		public override string toString () => "KeyPath{keys=" + keysToString () + "}";
+		public override string toString () => "KeyPath{keys=" + string.Join ("/", keys) + "}";
 	}
 }
 
