@@ -152,10 +152,10 @@ namespace Java.Interop
 				return Vm.Boundary (() => Vm.Call (Target (self), Vm.GetMethod (members.Class, name, sig, false), args, nonVirtual));
 			}
 
-			// InvokeVirtual from a managed subclass (base.Xxx ()) runs the bound class's own method: as in Java.Interop,
-			// non-virtual on the class of the peer's own members (a bound subclass such as Float: its own override).
-			unsafe object Virtual (string id, IJavaPeerable self, JniArgumentValue* parameters)
-				=> self.GetType () == members.ManagedPeerType ? Invoke (id, self, parameters, false) : self.JniPeerMembers.InstanceMethods.Invoke (id, self, parameters, true);
+			// InvokeVirtual from another type runs, non-virtually, the method of the class self's own members name:
+			// a managed subclass (base.Xxx ()) gets the bound class's method, a bound subclass (Integer.IntValue) its own.
+			unsafe object Virtual (string id, IJavaPeerable self, JniArgumentValue* parameters) => self.GetType () == members.ManagedPeerType
+				? Invoke (id, self, parameters, false) : self.JniPeerMembers.InstanceMethods.Invoke (id, self, parameters, true);
 
 			public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Virtual (id, self, p);
 			public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Virtual (id, self, p);
