@@ -56,6 +56,16 @@ namespace Android.Graphics
 			return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getPixel.(II)I", this, __args);
 		}
 
+		[Register ("setPixel", "(III)V", "")]
+		public unsafe void SetPixel (int x, int y, int color)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			__args [2] = new JniArgumentValue (color);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setPixel.(III)V", this, __args);
+		}
+
 		public unsafe int Height {
 			[Register ("getHeight", "()I", "")]
 			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getHeight.()I", this, null); }

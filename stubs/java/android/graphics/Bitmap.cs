@@ -35,5 +35,7 @@ namespace android.graphics
 		public int getWidth () => width;
 		public int getHeight () => height;
 		public int getPixel (int x, int y) => pixels [y * width + x];
+		public void setPixel (int x, int y, int color) => pixels [y * width + x] = color;
+		public override string toString () => "Bitmap(" + width + "x" + height + ")";
 	}
 }
