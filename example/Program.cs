@@ -2,3 +2,4 @@
 Part001.Run ();
 Part002.Run ();
 Part004.Run ();
+Part006.Run ();
