@@ -10,19 +10,19 @@ namespace DO
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='for']/method[@name='do' and count(parameter)=0]"
-		[Register ("do", "()J", "GetDoHandler")]
+		[Register ("do", "()J", "GetDoHandler:DO.IBitmapSourceInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		long GetTicks ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='for']/method[@name='do' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("do", "(I)Landroid/graphics/Bitmap;", "GetDo_IHandler")]
+		[Register ("do", "(I)Landroid/graphics/Bitmap;", "GetDo_IHandler:DO.IBitmapSourceInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		global::Android.Graphics.Bitmap RenderBitmap (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='for']/method[@name='for' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("for", "(I)Landroid/graphics/Bitmap;", "GetFor_IHandler")]
+		[Register ("for", "(I)Landroid/graphics/Bitmap;", "GetFor_IHandler:DO.IBitmapSourceInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		global::Android.Graphics.Bitmap RenderBitmapAlternate (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='for']/method[@name='if' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("if", "(I)[B", "GetIf_IHandler")]
+		[Register ("if", "(I)[B", "GetIf_IHandler:DO.IBitmapSourceInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		byte[] ReadBytes (int p0);
 
 	}

@@ -11,19 +11,19 @@ namespace DO
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='case']/method[@name='do' and count(parameter)=0]"
-		[Register ("do", "()Lcom/dalvanor/sdk/cameray/break;", "GetDoHandler")]
+		[Register ("do", "()Lcom/dalvanor/sdk/cameray/break;", "GetDoHandler:DO.ICaseInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		global::Com.Dalvanor.Sdk.Cameray.Break GetBreak ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='case']/method[@name='for' and count(parameter)=0]"
-		[Register ("for", "()Ljava/lang/String;", "GetForHandler")]
+		[Register ("for", "()Ljava/lang/String;", "GetForHandler:DO.ICaseInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		string GetLabel ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='case']/method[@name='if' and count(parameter)=0]"
-		[Register ("if", "()Lcom/dalvanor/sdk/cameray/const;", "GetIfHandler")]
+		[Register ("if", "()Lcom/dalvanor/sdk/cameray/const;", "GetIfHandler:DO.ICaseInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		global::Com.Dalvanor.Sdk.Cameray.Const GetConstant ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='case']/method[@name='new' and count(parameter)=0]"
-		[Register ("new", "()I", "GetNewHandler")]
+		[Register ("new", "()I", "GetNewHandler:DO.ICaseInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		int New ();
 
 	}

@@ -11,15 +11,15 @@ namespace DO
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='goto']/method[@name='do' and count(parameter)=0]"
-		[Register ("do", "()Ljava/lang/Double;", "GetDoHandler")]
+		[Register ("do", "()Ljava/lang/Double;", "GetDoHandler:DO.IGotoInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		global::Java.Lang.Double GetBoxedDouble ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='goto']/method[@name='do' and count(parameter)=2 and parameter[1][@type='com.dalvanor.sdk.cameray.Const'] and parameter[2][@type='java.lang.Float']]"
-		[Register ("do", "(Lcom/dalvanor/sdk/cameray/const;Ljava/lang/Float;)D", "GetDo_Lcom_dalvanor_sdk_cameray_const_Ljava_lang_Float_Handler")]
+		[Register ("do", "(Lcom/dalvanor/sdk/cameray/const;Ljava/lang/Float;)D", "GetDo_Lcom_dalvanor_sdk_cameray_const_Ljava_lang_Float_Handler:DO.IGotoInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		double ComputeDouble (global::Com.Dalvanor.Sdk.Cameray.Const p0, global::Java.Lang.Float p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='do']/interface[@name='goto']/method[@name='do' and count(parameter)=3 and parameter[1][@type='com.dalvanor.sdk.cameray.Const'] and parameter[2][@type='java.lang.Float'] and parameter[3][@type='java.util.List&lt;java.lang.Integer&gt;']]"
-		[Register ("do", "(Lcom/dalvanor/sdk/cameray/const;Ljava/lang/Float;Ljava/util/List;)I", "GetDo_Lcom_dalvanor_sdk_cameray_const_Ljava_lang_Float_Ljava_util_List_Handler")]
+		[Register ("do", "(Lcom/dalvanor/sdk/cameray/const;Ljava/lang/Float;Ljava/util/List;)I", "GetDo_Lcom_dalvanor_sdk_cameray_const_Ljava_lang_Float_Ljava_util_List_Handler:DO.IGotoInvoker, NorteRa.Xamarin.Android.dalvaNor.SDK")]
 		int ComputeCount (global::Com.Dalvanor.Sdk.Cameray.Const p0, global::Java.Lang.Float p1, global::System.Collections.Generic.IList<global::Java.Lang.Integer> p2);
 
 	}

@@ -11,7 +11,7 @@ namespace Com.Dalvanor.Sdk.Cameray {
 	/// every member below calls straight into the Java implementation.
 	/// </summary>
 	[Register ("com/dalvanor/sdk/cameray/while", DoNotGenerateAcw=true)]
-	public class CameraFrameSource : Java.Lang.Object, global::Dispatch.IBitmapSource {
+	public class CameraFrameSource : Java.Lang.Object, global::DO.IBitmapSource {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dalvanor/sdk/cameray/while", typeof (CameraFrameSource));
 
 		static Delegate cb_do;
@@ -136,5 +136,9 @@ namespace Com.Dalvanor.Sdk.Cameray {
 			// releases the Java local reference afterwards.
 			return (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("if.(I)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
+
+		long global::DO.IBitmapSource.GetTicks () => ReadTimestamp ();
+		Android.Graphics.Bitmap global::DO.IBitmapSource.RenderBitmapAlternate (int p0) => GetFrame (p0);
+		byte[] global::DO.IBitmapSource.ReadBytes (int p0) => EncodeFrame (p0);
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dalvanor.Sdk.Cameray {
 	/// <summary>
@@ -147,6 +148,11 @@ namespace Com.Dalvanor.Sdk.Cameray {
 			// reference, so the two copies never share storage.
 			return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
+
+		long global::DO.IBitmapSource.GetTicks () => Process ();
+		global::Android.Graphics.Bitmap global::DO.IBitmapSource.RenderBitmap (int p0) => Process (p0);
+		global::Android.Graphics.Bitmap global::DO.IBitmapSource.RenderBitmapAlternate (int p0) => GetFrame (p0);
+		byte[] global::DO.IBitmapSource.ReadBytes (int p0) => Encode (p0);
 
 	}
 }

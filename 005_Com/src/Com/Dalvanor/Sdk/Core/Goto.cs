@@ -156,5 +156,8 @@ namespace Com.Dalvanor.Sdk.Core{
 			}
 		}
 
+		global::Java.Lang.Double global::DO.IGoto.GetBoxedDouble () => ReadBoxedDouble ();
+		int global::DO.IGoto.ComputeCount (global::Com.Dalvanor.Sdk.Cameray.Const p0, global::Java.Lang.Float p1, global::System.Collections.Generic.IList<global::Java.Lang.Integer> p2) => ComputeIndices (p0, p1, p2);
+
 	}
 }

@@ -1,0 +1,17 @@
+using System;
+
+internal delegate void _JniMarshal_PPD_V (IntPtr jnienv, IntPtr klass, double p0);
+internal delegate void _JniMarshal_PPF_V (IntPtr jnienv, IntPtr klass, float p0);
+internal delegate IntPtr _JniMarshal_PPI_L (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate int _JniMarshal_PPLLL_I (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate double _JniMarshal_PPLL_D (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPL_L (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate double _JniMarshal_PP_D (IntPtr jnienv, IntPtr klass);
+internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
