@@ -246,7 +246,7 @@ namespace JavaVm
 				var mb = tb.DefineMethod ("__acw" + n++, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, target.ReturnType, ps);
 				var il = mb.GetILGenerator ();
 				il.Emit (OpCodes.Ldarg_0);
-				il.Emit (OpCodes.Ldstr, target.Name + SigOf (target));
+				il.Emit (OpCodes.Ldstr, JavaName (target) + SigOf (target));
 				il.Emit (OpCodes.Ldc_I4, ps.Length);
 				il.Emit (OpCodes.Newarr, typeof (object));
 				for (int i = 0; i < ps.Length; i++) {
@@ -268,8 +268,8 @@ namespace JavaVm
 			var type = tb.CreateType ();
 			var c = new JClass { Name = "acw/" + m.FullName.Replace ('.', '/').Replace ('+', '_'), Clr = type, Super = baseClass, Interfaces = ifaces };
 			foreach (var target in forwarded.Distinct ()) {
-				string key = target.Name + SigOf (target);
-				c.Methods [key] = new JMethod { Name = target.Name, Sig = SigOf (target), Owner = c, Forward = (self, args) => Upcall (self, key, args) };
+				string key = JavaName (target) + SigOf (target);
+				c.Methods [key] = new JMethod { Name = JavaName (target), Sig = SigOf (target), Owner = c, Forward = (self, args) => Upcall (self, key, args) };
 			}
 			foreach (var ctor in type.GetConstructors ())
 				c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };

@@ -188,6 +188,8 @@ namespace JavaVm
 			_ => false,
 		};
 
+		static string JavaName (MemberInfo m) => m.GetCustomAttribute<JavaSigAttribute> ()?.Name ?? m.Name;
+
 		static string SigOf (MethodBase m)
 		{
 			var sig = m.GetCustomAttribute<JavaSigAttribute> ();
@@ -237,7 +239,7 @@ namespace JavaVm
 						c.Interfaces.Add (ClassFor (i));
 				const BindingFlags all = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 				foreach (var m in t.GetMethods (all).Where (m => !m.IsSpecialName && IsJavaMember (m)))
-					c.Methods [m.Name + SigOf (m)] = new JMethod { Name = m.Name, Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
+					c.Methods [JavaName (m) + SigOf (m)] = new JMethod { Name = JavaName (m), Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
 				foreach (var ctor in t.GetConstructors (BindingFlags.Public | BindingFlags.Instance).Where (IsJavaMember))
 						c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };
 				foreach (var f in t.GetFields (all).Where (IsJavaMember))
@@ -420,6 +422,8 @@ namespace JavaVm
 	public sealed class JavaSigAttribute : Attribute
 	{
 		public readonly string Sig;
+		/// <summary>The Java name, where C# can't use it (a method named as its class: `do` in class `do`).</summary>
+		public string Name { get; set; }
 		public JavaSigAttribute (string sig) { Sig = sig; }
 	}
 }
