@@ -111,8 +111,37 @@ namespace Java.Lang
 		internal Math (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Register ("java/lang/Runnable")]
+	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public interface IRunnable : IJavaObject, IJavaPeerable {
+		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
 		void Run ();
+	}
+
+	[Register ("java/lang/Runnable", DoNotGenerateAcw=true)]
+	internal sealed class IRunnableInvoker : Object, IRunnable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Runnable", typeof (IRunnableInvoker));
+		static Delegate cb_run;
+		IntPtr class_ref;
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => class_ref;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'java.lang.Runnable'.");
+			return handle;
+		}
+
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate GetRunHandler () => cb_run ??= JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr> (n_Run));
+		static void n_Run (IntPtr jnienv, IntPtr native__this) => GetObject<IRunnable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Run ();
+		public void Run () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "run", "()V"));
 	}
 }
