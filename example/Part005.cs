@@ -24,6 +24,13 @@ static class Part005
 		public void SetOmega (float p0) => Omega = p0;
 	}
 
+	/// <summary>A task for the camera thread.</summary>
+	public sealed class CountingTask : Java.Lang.Object, Java.Lang.IRunnable
+	{
+		public int Runs;
+		public void Run () => Runs++;
+	}
+
 	/// <summary>An object only Java hands over (no managed constructor): Java makes it, managed code wraps it.</summary>
 	public static T FromJava<T> (string jniClass) where T : class, IJavaObject
 	{
@@ -93,8 +100,10 @@ static class Part005
 		session.Execute (new RectF (0, 0, 240, 320));
 		session.Execute (true);
 		session.Execute ();
+		var task = new CountingTask ();
+		session.Execute (task);
 		var info = session.New ();
-		Console.Write ($"Camera session: surface 480x640, region 240 wide, front -> state {session.GetState ()}, lens {info.Do ()}, zoom {info.For ()}, size {info.If ()}, {info.New ()}");
+		Console.Write ($"Camera session: surface 480x640, region 240 wide, front, a task -> task ran {task.Runs}x, state {session.GetState ()}, lens {info.Do ()}, zoom {info.For ()}, size {info.If ()}, {info.New ()}");
 		session.Run ();
 		Console.WriteLine ($"; stopped -> {session.GetState ()}");
 

@@ -97,7 +97,9 @@ public class Part005Tests
 		session.Execute (new RectF (0, 0, 400, 300));
 		session.Execute (false);
 		session.Execute ();
-		Assert.Same (Const.Run, session.GetState ());
+		var task = new Part005.CountingTask ();
+		session.Execute (task);
+		Assert.Equal ((1, Const.Run), (task.Runs, session.GetState ()));
 		var info = session.New ();
 		Assert.Equal ((Break.Conditional, 2f, 800, Orientation.Landscape), (info.Do (), info.For ().FloatValue (), info.If ().Width, info.New ()));
 		session.Run ();
