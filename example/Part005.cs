@@ -126,7 +126,12 @@ static class Part005
 		var secret = System.Text.Encoding.UTF8.GetBytes ("hello");
 		var sealedBytes = engine.Transform (secret);
 		Console.WriteLine ($"Crypto: Transform (\"hello\") -> {sealedBytes.Length} bytes; {engine.GetPublicKey ()}; flags {engine.QueryFirstFlag ()}/{engine.QuerySecondFlag ()}/{engine.QueryThirdFlag ()}; context kept: {ReferenceEquals (engine.GetContext (), ctx)}");
-		Console.WriteLine ($"new CryptoException (new Exception (\"bad key\")).Message -> {new CryptoException (new Java.Lang.Exception ("bad key")).Message}");
+		IntPtr doClass = JNIEnv.FindClass ("com/dalvanor/sdk/crypto/DoClass");
+		var codes = (DoClass[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (doClass, JNIEnv.GetStaticMethodID (doClass, "values", "()[Lcom/dalvanor/sdk/crypto/DoClass;")), JniHandleOwnership.TransferLocalRef, typeof (DoClass));
+		JNIEnv.DeleteLocalRef (doClass);
+		Console.Write ($"new CryptoException (new Exception (\"bad key\")).Message -> {new CryptoException (new Java.Lang.Exception ("bad key")).Message}; DoClass (from Java) codes {codes [0].Code}, {codes [1].Code}");
+		codes [1].Code = 20;
+		Console.WriteLine ($", set 20 -> {codes [1].Code}");
 
 		var texts = new Com.Dalvanor.Sdk.Core.TextProvider (new JSONObject ("{\"do\":\"Hold still\",\"if\":\"Move closer\",\"for\":true,\"new\":false}"));
 		Console.WriteLine ($"TextProvider -> '{texts.ReadText ()}', '{texts.ReadTextFromContext (ctx)}', key 'title' -> '{Com.Dalvanor.Sdk.Core.TextProvider.ReadTextWithKey (ctx, "title")}', '{texts.ReadIfText ()}', for {texts.ReadForFlag ()}, new {texts.ReadNewFlag ()}");

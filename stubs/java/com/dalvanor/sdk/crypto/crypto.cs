@@ -1,5 +1,5 @@
 // Stand-in for the key store behind com.dalvanor.sdk.crypto.if: an RSA-2048 key pair made with .NET's cryptography;
-// do([B) encrypts with its public key (OAEP, SHA-256). Also crypto.for (its exception) and PublicKey.
+// do([B) encrypts with its public key (OAEP, SHA-256). Also crypto.for (its exception), PublicKey and DoClass.
 using System.Security.Cryptography;
 
 namespace com.dalvanor.sdk.crypto
@@ -51,5 +51,15 @@ namespace com.dalvanor.sdk.crypto
 	public class @for : java.lang.Exception
 	{
 		public @for (java.lang.Exception cause) : base (cause?.toString ()) {}
+	}
+
+	/// <summary>An enum whose constants carry an int code (field do); the binding names no constant, so Java hands them over.</summary>
+	public sealed class DoClass : java.lang.Enum
+	{
+		public static readonly DoClass @if = new DoClass ("if", 0, 1), @for = new DoClass ("for", 1, 2);
+		public int @do;
+		DoClass (string name, int ordinal, int code) : base (name, ordinal) { @do = code; }
+		public static DoClass[] values () => new [] { @if, @for };
+		public static DoClass valueOf (string name) => ValueOf (values (), name);
 	}
 }
