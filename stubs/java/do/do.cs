@@ -1,5 +1,4 @@
-// Stand-in for the interfaces of the package do: for (a frame source), new (camera info), case (a lens selection),
-// goto (numbers from a state and a value).
+// Stand-in for the interfaces of the package do: for (a frame source), new (camera info), case (a lens selection), goto (numbers from a state and a value).
 namespace @do
 {
 	public interface @for

@@ -1,5 +1,4 @@
-// Stand-in for the identity SDK's entry class com.dalvanor.sdk.DalvaNor: its options (the JSON settings the options bridge
-// reads: capture and network parts) and its face detector model.
+// Stand-in for the identity SDK's entry class com.dalvanor.sdk.DalvaNor: its options (the JSON settings the options bridge reads: capture and network parts) and its face detector model.
 using org.json;
 
 namespace com.dalvanor.sdk
@@ -10,7 +9,6 @@ namespace com.dalvanor.sdk
 		{
 			internal readonly JSONObject json;
 			internal Options (JSONObject json) { this.json = json; }
-			internal Capture capture => new Capture (json.optJSONObject ("capture") ?? new JSONObject ());
 			public override string toString () => "Options" + json.toString ();
 
 			public class Capture : java.lang.Object

@@ -1,5 +1,4 @@
-// Stand-in for com.dalvanor.sdk.bridge.OptionsBridge: reads the option keys its constants name from JSON into
-// DalvaNor$Options and writes them back out; other keys are dropped.
+// Stand-in for com.dalvanor.sdk.bridge.OptionsBridge: reads the option keys its constants name from JSON into DalvaNor$Options and writes them back out; other keys are dropped.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

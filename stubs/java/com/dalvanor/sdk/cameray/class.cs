@@ -1,5 +1,4 @@
-// Stand-in for the camera device behind com.dalvanor.sdk.cameray.class: a session (cameray.try) whose state and
-// camera info come from what the caller set: preview surface, region, lens, tasks, start and stop.
+// Stand-in for the camera device behind com.dalvanor.sdk.cameray.class: a session (cameray.try) whose state and camera info come from what the caller set: preview surface, region, lens, tasks, start and stop.
 using android.graphics;
 
 namespace com.dalvanor.sdk.cameray

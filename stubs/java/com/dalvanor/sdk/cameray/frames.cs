@@ -1,5 +1,4 @@
-// Stand-in for the frame sources com.dalvanor.sdk.cameray.throw and while (do.for): frame i is a 64x48 black picture
-// with a white 16x16 square that moves 8 pixels right per frame; timestamps count the frames rendered, 33 ms apart.
+// Stand-in for the frame sources com.dalvanor.sdk.cameray.throw and while (do.for): frame i is a 64x48 black picture with a white 16x16 square that moves 8 pixels right per frame; timestamps count the frames rendered, 33 ms apart.
 using android.graphics;
 
 namespace com.dalvanor.sdk.cameray

@@ -1,5 +1,4 @@
-// Stand-in for the camera selection chain com.dalvanor.sdk.cameray.goto -> final -> do.case: navigation steps
-// through the catch stages; a final keyed by a const picks among the lenses (breaks) it is given.
+// Stand-in for the camera selection chain com.dalvanor.sdk.cameray.goto -> final -> do.case: navigation steps through the catch stages; a final keyed by a const picks among the lenses (breaks) it is given.
 using System.Linq;
 
 namespace com.dalvanor.sdk.cameray

@@ -1,5 +1,4 @@
-// Stand-in for com.dalvanor.sdk.core.final: numbers read from the JSON it was made with, under the names of its
-// methods (doubles: break case catch do else for if; ints: goto new this try; class: the "class" entry).
+// Stand-in for com.dalvanor.sdk.core.final: numbers read from the JSON it was made with, under the names of its methods (doubles: break case catch do else for if; ints: goto new this try; class: the "class" entry).
 using org.json;
 
 namespace com.dalvanor.sdk.core

@@ -1,5 +1,4 @@
-// Stand-in for com.dalvanor.sdk.core.for: texts and flags read from the JSON it was made with, under the names of
-// its methods (do, for, if, new).
+// Stand-in for com.dalvanor.sdk.core.for: texts and flags read from the JSON it was made with, under the names of its methods (do, for, if, new).
 using org.json;
 
 namespace com.dalvanor.sdk.core

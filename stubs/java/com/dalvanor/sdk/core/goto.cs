@@ -1,5 +1,4 @@
-// Stand-in for com.dalvanor.sdk.core.goto (do.goto): do(state, value) gives the value (negated when the state is idle)
-// and remembers it; do(state, value, indices) counts the indices within that value; do() the last value computed.
+// Stand-in for com.dalvanor.sdk.core.goto (do.goto): do(state, value) gives the value (negated when the state is idle) and remembers it; do(state, value, indices) counts the indices within that value; do() the last value computed.
 using System.Linq;
 
 namespace com.dalvanor.sdk.core

@@ -1,5 +1,4 @@
-// Stand-in for com.dalvanor.sdk.core.native (whether a context is there), import (an enum whose constants carry
-// a set and a priority), return (holds options and a this), this (a context holder the SDK hands over).
+// Stand-in for com.dalvanor.sdk.core.native (whether a context is there), import (an enum whose constants carry a set and a priority), return (holds options and a this), this (a context holder the SDK hands over).
 namespace com.dalvanor.sdk.core
 {
 	public sealed class native : java.lang.Object

@@ -1,5 +1,4 @@
-// Stand-in for the key store behind com.dalvanor.sdk.crypto.if: an RSA-2048 key pair made with .NET's cryptography;
-// do([B) encrypts with its public key (OAEP, SHA-256). Also crypto.for (its exception), PublicKey and DoClass.
+// Stand-in for the key store behind com.dalvanor.sdk.crypto.if: an RSA-2048 key pair made with .NET's cryptography; do([B) encrypts with its public key (OAEP, SHA-256). Also crypto.for (its exception), PublicKey and DoClass.
 using System.Security.Cryptography;
 
 namespace com.dalvanor.sdk.crypto

@@ -1,5 +1,4 @@
-// Stand-in for com.dalvanor.sdk.face.FaceFeatureSmoother: exponential smoothing (factor alpha) of a face feature's
-// size, box and pose; one switch.break per pose axis.
+// Stand-in for com.dalvanor.sdk.face.FaceFeatureSmoother: exponential smoothing (factor alpha) of a face feature's size, box and pose; one switch.break per pose axis.
 using android.graphics;
 using com.dalvanor.sdk.face.model;
 

@@ -1,6 +1,4 @@
-// Stand-in for com.dalvanor.sdk.face.do and the device-and-model face detection behind it: the face is the box of the
-// pixels that differ from the background (the top-left pixel), its size normalised by calculateNormalisationFactor,
-// its yaw and pitch the box centre's offset from the frame centre scaled by omega degrees.
+// Stand-in for com.dalvanor.sdk.face.do and the device-and-model face detection behind it: the face is the box of the pixels that differ from the background (the top-left pixel), its size normalised by calculateNormalisationFactor, its yaw and pitch the box centre's offset from the frame centre scaled by omega degrees.
 using android.graphics;
 using com.dalvanor.sdk.face.model;
 
