@@ -14,4 +14,10 @@ namespace Android.Views
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
+
+	[Register ("android/view/Window", DoNotGenerateAcw=true)]
+	internal sealed class WindowInvoker : Window
+	{
+		public WindowInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
 }
