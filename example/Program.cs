@@ -1,3 +1,5 @@
 // Uses each part's public API on the stand-in host (stubs/), printing what it gets.
 Part001.Run ();
+Part002.Run ();
+Part004.Run ();
 Part005.Run ();

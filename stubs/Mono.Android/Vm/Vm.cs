@@ -188,7 +188,7 @@ namespace JavaVm
 			_ => false,
 		};
 
-		static string JavaName (MemberInfo m) => m.GetCustomAttribute<JavaSigAttribute> ()?.Name ?? m.Name;
+		static string JavaName (MemberInfo m) => m.GetCustomAttribute<JavaNameAttribute> ()?.Name ?? m.Name;
 
 		static string SigOf (MethodBase m)
 		{
@@ -242,8 +242,10 @@ namespace JavaVm
 					c.Methods [JavaName (m) + SigOf (m)] = new JMethod { Name = JavaName (m), Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
 				foreach (var ctor in t.GetConstructors (BindingFlags.Public | BindingFlags.Instance).Where (IsJavaMember))
 						c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };
-				foreach (var f in t.GetFields (all).Where (IsJavaMember))
-					c.Fields [f.Name + ":" + (f.GetCustomAttribute<JavaSigAttribute> ()?.Sig ?? Desc (f.FieldType))] = new JField { Name = f.Name, Sig = Desc (f.FieldType), IsStatic = f.IsStatic, Clr = f };
+				foreach (var f in t.GetFields (all).Where (IsJavaMember)) {
+					var fname = f.GetCustomAttribute<JavaNameAttribute> ()?.Name ?? f.Name;
+					c.Fields [fname + ":" + (f.GetCustomAttribute<JavaSigAttribute> ()?.Sig ?? Desc (f.FieldType))] = new JField { Name = fname, Sig = Desc (f.FieldType), IsStatic = f.IsStatic, Clr = f };
+				}
 				return c;
 			}
 		}
@@ -422,8 +424,14 @@ namespace JavaVm
 	public sealed class JavaSigAttribute : Attribute
 	{
 		public readonly string Sig;
-		/// <summary>The Java name, where C# can't use it (a method named as its class: `do` in class `do`).</summary>
-		public string Name { get; set; }
 		public JavaSigAttribute (string sig) { Sig = sig; }
+	}
+
+	/// <summary>A Java field or method name C# can't use, e.g. a Kotlin companion field named like its nested class <c>Companion</c>, a method <c>do</c> in class <c>do</c>.</summary>
+	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Method)]
+	public sealed class JavaNameAttribute : Attribute
+	{
+		public readonly string Name;
+		public JavaNameAttribute (string name) { Name = name; }
 	}
 }

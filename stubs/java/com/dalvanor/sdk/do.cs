@@ -3,7 +3,7 @@ namespace com.dalvanor.sdk
 {
 	public class @do : java.lang.Object
 	{
-		[JavaVm.JavaSig ("(Lif/if;)V", Name = "do")]
+		[JavaVm.JavaName ("do")]
 		public static void dispatch (global::@if.@if condition)
 		{
 			if (condition == null)

@@ -13,7 +13,7 @@ namespace com.dalvanor.sdk.core
 		/// <summary>The text a context's resources give a key; the stand-in context has none, so the key itself.</summary>
 		public static string @do (android.content.Context context, string key) => key;
 
-		[JavaVm.JavaSig ("()Z", Name = "for")]
+		[JavaVm.JavaName ("for")]
 		public bool flag () => json.optBoolean ("for");
 		public string @if () => json.optString ("if");
 		public bool @new () => json.optBoolean ("new");

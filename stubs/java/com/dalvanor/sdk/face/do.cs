@@ -6,7 +6,7 @@ namespace com.dalvanor.sdk.face
 {
 	public class @do : java.lang.Object
 	{
-		[JavaVm.JavaSig ("(Landroid/content/Context;Lcom/dalvanor/sdk/DalvaNor$Options$Capture;)Lcom/dalvanor/sdk/face/FaceDetectorFactory;", Name = "do")]
+		[JavaVm.JavaName ("do")]
 		public static FaceDetectorFactory create (android.content.Context context, DalvaNor.Options.Capture capture) => new Factory ();
 
 		public class Factory : java.lang.Object, FaceDetectorFactory
