@@ -2,4 +2,5 @@
 Part001.Run ();
 Part002.Run ();
 Part004.Run ();
+Part006.Run ();
 Part005.Run ();

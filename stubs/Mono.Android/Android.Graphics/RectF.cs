@@ -1,4 +1,4 @@
-// Stand-in for .NET for Android's binding of android.graphics.RectF (a float rectangle); minimal, written by part 005 (RectF is part 003's).
+// Stand-in for the binding of android/graphics/RectF: a rectangle of floats (only the members used).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -12,20 +12,33 @@ namespace Android.Graphics
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
+
 		protected RectF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "(FFFF)V", "")]
 		public unsafe RectF (float left, float top, float right, float bottom) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (Handle != IntPtr.Zero)
-				return;
+			const string __id = "(FFFF)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 			__args [0] = new JniArgumentValue (left);
 			__args [1] = new JniArgumentValue (top);
 			__args [2] = new JniArgumentValue (right);
 			__args [3] = new JniArgumentValue (bottom);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(FFFF)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(FFFF)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
+
+		[Register ("left")]
+		public float Left => _members.InstanceFields.GetSingleValue ("left.F", this);
+
+		[Register ("top")]
+		public float Top => _members.InstanceFields.GetSingleValue ("top.F", this);
+
+		[Register ("right")]
+		public float Right => _members.InstanceFields.GetSingleValue ("right.F", this);
+
+		[Register ("bottom")]
+		public float Bottom => _members.InstanceFields.GetSingleValue ("bottom.F", this);
 	}
 }
