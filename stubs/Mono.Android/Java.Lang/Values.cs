@@ -20,10 +20,10 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public unsafe int IntValue () => _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
-		public unsafe float FloatValue () => _members.InstanceMethods.InvokeAbstractSingleMethod ("floatValue.()F", this, null);
-		public unsafe double DoubleValue () => _members.InstanceMethods.InvokeAbstractDoubleMethod ("doubleValue.()D", this, null);
-		public unsafe long LongValue () => _members.InstanceMethods.InvokeAbstractInt64Method ("longValue.()J", this, null);
+		public unsafe int IntValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("intValue.()I", this, null);
+		public unsafe float FloatValue () => _members.InstanceMethods.InvokeVirtualSingleMethod ("floatValue.()F", this, null);
+		public unsafe double DoubleValue () => _members.InstanceMethods.InvokeVirtualDoubleMethod ("doubleValue.()D", this, null);
+		public unsafe long LongValue () => _members.InstanceMethods.InvokeVirtualInt64Method ("longValue.()J", this, null);
 	}
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Number {
