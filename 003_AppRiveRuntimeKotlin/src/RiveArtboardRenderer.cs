@@ -1122,5 +1122,99 @@ namespace App.Rive.Runtime.Kotlin {
 			UnregisterListener (listener.JavaCast<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener> ());
 		}
 
+#region "Event implementation for App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener"
+		WeakReference? weak_implementor_RegisterListener;
+
+		global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor __CreateIListenerImplementor ()
+		{
+			return new global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor (this);
+		}
+
+		public event EventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.NotifyLoopEventArgs> NotifyLoop {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						__CreateIListenerImplementor,
+						RegisterListener,
+						__h => __h.NotifyLoopHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor.__IsEmpty,
+						UnregisterListener,
+						__h => __h.NotifyLoopHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.NotifyPauseEventArgs> NotifyPause {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						__CreateIListenerImplementor,
+						RegisterListener,
+						__h => __h.NotifyPauseHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor.__IsEmpty,
+						UnregisterListener,
+						__h => __h.NotifyPauseHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.NotifyPlayEventArgs> NotifyPlay {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						__CreateIListenerImplementor,
+						RegisterListener,
+						__h => __h.NotifyPlayHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor.__IsEmpty,
+						UnregisterListener,
+						__h => __h.NotifyPlayHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.NotifyStateChangedEventArgs> NotifyStateChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						__CreateIListenerImplementor,
+						RegisterListener,
+						__h => __h.NotifyStateChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor.__IsEmpty,
+						UnregisterListener,
+						__h => __h.NotifyStateChangedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.NotifyStopEventArgs> NotifyStop {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						__CreateIListenerImplementor,
+						RegisterListener,
+						__h => __h.NotifyStopHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListener, global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor>(
+						ref weak_implementor_RegisterListener,
+						global::App.Rive.Runtime.Kotlin.RiveArtboardRenderer.IListenerImplementor.__IsEmpty,
+						UnregisterListener,
+						__h => __h.NotifyStopHandler -= value);
+			}
+		}
+#endregion
+
 	}
 }

@@ -1,0 +1,8 @@
+// Stand-in for the Java side of android.content.Context: the abstract app context (an app subclasses it).
+namespace android.content
+{
+	public abstract class Context : java.lang.Object
+	{
+		public Context () {}
+	}
+}
