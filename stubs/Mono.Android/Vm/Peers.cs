@@ -266,7 +266,7 @@ namespace JavaVm
 				tb.DefineMethodOverride (mb, target);
 			}
 			var type = tb.CreateType ();
-			var c = new JClass { Name = "acw/" + m.FullName.Replace ('.', '/').Replace ('+', '_'), Clr = type, Super = baseClass, Interfaces = ifaces };
+			var c = new JClass { Name = RegisteredName (m) ?? "acw/" + m.FullName.Replace ('.', '/').Replace ('+', '_'), Clr = type, Super = baseClass, Interfaces = ifaces };
 			foreach (var target in forwarded.Distinct ()) {
 				string key = target.Name + SigOf (target);
 				c.Methods [key] = new JMethod { Name = target.Name, Sig = SigOf (target), Owner = c, Forward = (self, args) => Upcall (self, key, args) };
@@ -285,7 +285,7 @@ namespace JavaVm
 			if (!acw.Regs.TryGetValue (key, out var reg))
 				throw new JavaThrow (new java.lang.AbstractMethodError (ClassOf (self).Name + "." + key));
 			var parts = reg.connector.Split (new [] { ':' }, 2);
-			var handlerType = parts.Length > 1 ? Type.GetType (parts [1], true) : reg.declaring;
+			var handlerType = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : reg.declaring; // nested types are named A/B in connectors
 			var handler = handlerType.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
 				?? throw new MissingMethodException (handlerType.FullName, parts [0]);
 			var d = (Delegate) handler.Invoke (null, null);

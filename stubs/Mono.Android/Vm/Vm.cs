@@ -216,6 +216,9 @@ namespace JavaVm
 					return c;
 				if (javaTypes.TryGetValue (name, out var t))
 					return ClassFor (t);
+				// a managed type whose [Register] asks for a Java class (no DoNotGenerateAcw): its generated class
+				if (TypeForJni (name) is Type m && !m.IsInterface && m.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false) is { DoNotGenerateAcw: false })
+					return AcwFor (m).Class;
 				if (!name.StartsWith ("["))
 					return null;
 				return classes [name] = new JClass { Name = name, Super = ClassFor (typeof (java.lang.Object)) };
