@@ -1,2 +1,3 @@
 // Uses each part's public API on the stand-in host (stubs/), printing what it gets.
 Part001.Run ();
+Part003.Run ();
