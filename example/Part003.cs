@@ -21,7 +21,7 @@ static class Part003
 	public static byte[] RiveFile (int major, params object[][] objects)
 	{
 		var b = new List<byte> (Encoding.ASCII.GetBytes ("RIVE"));
-		void U (long v) { do { b.Add ((byte) (v & 0x7f | (v > 0x7f ? 0x80 : 0))); v >>= 7; } while (v != 0); }
+		void U (long v) { do { b.Add ((byte) ((v & 0x7f) | (v > 0x7f ? 0x80L : 0L))); v >>= 7; } while (v != 0); }
 		U (major); U (0); U (1); U (0);
 		foreach (var o in objects) {
 			U ((int) o [0]);
@@ -75,7 +75,7 @@ static class Part003
 	{
 		public readonly List<string> Calls = new List<string> ();
 		public override void Apply (float elapsed) => Calls.Add ($"apply {elapsed}");
-		public override bool Initialize (Java.Lang.Object? artboard) { Calls.Add ("initialize " + artboard?.GetType ().Name); SetActive (true); return artboard is Artboard; }
+		public override bool Initialize (Java.Lang.Object artboard) { Calls.Add ("initialize " + artboard?.GetType ().Name); SetActive (true); return artboard is Artboard; }
 		protected override void OnActivate () => Calls.Add ("onActivate");
 		protected override void OnDeactivate () => Calls.Add ("onDeactivate");
 	}
@@ -91,7 +91,7 @@ static class Part003
 	/// <summary>A managed playable whose name Java asks for.</summary>
 	public sealed class NamedPlayable : Java.Lang.Object, IPlayableInstance
 	{
-		public string? Name => "managed-playable";
+		public string Name => "managed-playable";
 	}
 
 	/// <summary>Java's side of a call: a method of the object's Java class, by name and descriptor.</summary>
@@ -108,7 +108,7 @@ static class Part003
 	public static LoopClass LoopOf (LinearAnimationInstance a)
 		=> Java.Lang.Object.GetObject<LoopClass> (JNIEnv.CallObjectMethod (a.Handle, Method (a, "getLoop", "()Lapp/rive/runtime/kotlin/core/LoopClass;")), JniHandleOwnership.TransferLocalRef);
 
-	static string Set (Java.Util.HashSet? set) => string.Join (",", JavaSet.FromJniHandle (set!.Handle, JniHandleOwnership.DoNotTransfer).Cast<IPlayableInstance> ().Select (p => p.Name));
+	static string Set (Java.Util.HashSet set) => string.Join (",", JavaSet.FromJniHandle (set.Handle, JniHandleOwnership.DoNotTransfer).Cast<IPlayableInstance> ().Select (p => p.Name));
 	static string R (RectF r) => $"({r.Left}, {r.Top}, {r.Right}, {r.Bottom})";
 
 	public static void Run ()

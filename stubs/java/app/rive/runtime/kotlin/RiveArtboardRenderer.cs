@@ -235,8 +235,7 @@ namespace app.rive.runtime.kotlin
 
 		void Stop (NativeObject i, java.util.ArrayList list, java.util.HashSet playing)
 		{
-			list.items.Remove (i);
-			if (playing.items.Remove (i))
+			if (list.items.Remove (i) | playing.items.Remove (i))
 				Tell (l => l.notifyStop ((PlayableInstance) i));
 		}
 
