@@ -1,6 +1,4 @@
-// Stand-in for the Java side of RiveArtboardRenderer (keeps its file, fit, alignment, names, autoplay, bounds,
-// instances, playing sets and listeners, and tells the listeners what plays, pauses, stops, loops and changes
-// state), the Observable interface and the PointerEvents enum.
+// Stand-in for the Java side of RiveArtboardRenderer (keeps its setup, instances, playing sets and listeners and tells them of playback), Observable and PointerEvents.
 using System.Collections.Generic;
 using System.Linq;
 using android.graphics;

@@ -1,5 +1,4 @@
-// Stand-in for the Java side of the controllers: RiveController (active flag, activate/deactivate hooks) and
-// LinearAnimationController (plays one named linear animation of an artboard at its mix).
+// Stand-in for the Java side of the controllers: RiveController (active flag and its hooks) and LinearAnimationController (plays one named animation of an artboard).
 using System.Linq;
 using app.rive.runtime.kotlin.core;
 using app.rive.runtime.kotlin.core.errors;

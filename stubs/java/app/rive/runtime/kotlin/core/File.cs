@@ -1,6 +1,4 @@
-// Stand-in for the Java side of File and Artboard, with the runtime's native reading of a file's bytes:
-// the header ("RIVE", varuint major and minor version, file id, property table of contents) and then the
-// objects, each a varuint type key followed by its (varuint key, value) properties up to key 0.
+// Stand-in for the Java side of File and Artboard, reading a file's bytes as the runtime format lays them out (header, then objects).
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -49,6 +47,9 @@ namespace app.rive.runtime.kotlin.core
 
 	// ---- what the native side holds for a file ----
 
+	/// <summary>A file as the native side reads it: "RIVE", varuint major and minor version, varuint file id, the table of contents
+	/// (property keys up to 0, then their field types, 2 bits each in uint32s), then objects to the end, each a varuint type key
+	/// and its (varuint property key, value) pairs up to key 0; an object belongs to the last object of the kind it sits in.</summary>
 	sealed class FileData
 	{
 		public const int MajorVersion = 7;

@@ -1,6 +1,4 @@
-// Stand-in for the Java side of the playable instances: LinearAnimationInstance (time moves by the elapsed
-// seconds in its direction and loop), StateMachineInstance (inputs keep their values; advancing takes each
-// layer's first transition whose conditions hold), its inputs and the layer states it reports.
+// Stand-in for the Java side of the playable instances (animation time, state machine steps), their inputs and layer states.
 using System.Collections.Generic;
 using System.Linq;
 using app.rive.runtime.kotlin.core.errors;

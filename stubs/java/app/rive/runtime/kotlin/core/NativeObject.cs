@@ -1,5 +1,4 @@
-// Stand-in for the Java side of NativeObject: a Java object over a pointer into the runtime's native heap,
-// here a table of the native side's objects keyed by made-up pointers.
+// Stand-in for the Java side of NativeObject: a Java object over a made-up pointer into a table that plays the native heap.
 using System.Collections.Generic;
 using kotlin.jvm.@internal;
 using JavaVm;

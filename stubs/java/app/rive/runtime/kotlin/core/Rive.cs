@@ -1,5 +1,4 @@
-// Stand-in for the Java side of the Kotlin objects Rive (start-up, required bounds) and Helpers (touch to
-// artboard space): the bounds follow from the fit's scale and the alignment's place in the available bounds.
+// Stand-in for the Java side of the Kotlin objects Rive (start-up, required bounds) and Helpers (touch point to artboard space).
 using android.graphics;
 using JavaVm;
 
