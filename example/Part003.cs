@@ -185,9 +185,11 @@ static class Part003
 		var touch = Helpers.Instance.ConvertToArtboardSpace (new RectF (0, 0, 800, 600), new PointF (400, 300), Fit.Contain, Alignment.Center, new RectF (0, 0, 400, 300));
 		var needed = Rive.Instance.CalculateRequiredBounds (Fit.Contain, Alignment.Center, new RectF (0, 0, 800, 800), new RectF (0, 0, 400, 300));
 		Console.WriteLine ($"ConvertToArtboardSpace(800x600, (400,300), Contain, Center, 400x300) -> ({touch!.X}, {touch.Y}); CalculateRequiredBounds(Contain, Center, 800x800, 400x300) -> {R (needed)}");
+		renderer.SetBooleanState ("Button", "pressed", false);
 		renderer.PointerEvent (PointerEvents.PointerDown, 400, 300);
-		renderer.PointerEvent (PointerEvents.PointerUp, 400, 300);
-		Console.WriteLine ("PointerEvent(PointerDown/PointerUp, 400, 300) -> handed to the playing state machines");
+		renderer.PointerEvent (PointerEvents.PointerMove, 420, 310);
+		renderer.PointerEvent (PointerEvents.PointerUp, 420, 310);
+		Console.WriteLine ($"PointerEvent(PointerDown 400,300 / PointerMove, PointerUp 420,310) -> mapped through target bounds, fit and alignment to playing machines [{Set (renderer.PlayingStateMachines)}]");
 
 		var controller = new LinearAnimationController ("jump", true, 0.5f);
 		Console.Write ($"LinearAnimationController(jump, autoplay, 0.5).Initialize(Main) -> {controller.Initialize (file.Artboard ("Main"))}, active {controller.IsActive}, mix {controller.Mix}");
