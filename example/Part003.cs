@@ -80,6 +80,15 @@ static class Part003
 		protected override void OnDeactivate () => Calls.Add ("onDeactivate");
 	}
 
+	/// <summary>A managed renderer whose advance and draw Java calls.</summary>
+	public sealed class CountingRenderer : RiveArtboardRenderer
+	{
+		public int Frames;
+		public float Elapsed;
+		public override void Advance (float elapsed) { Elapsed += elapsed; base.Advance (elapsed); }
+		public override void Draw () { Frames++; base.Draw (); }
+	}
+
 	/// <summary>A managed native object whose cppDelete Java calls on dispose.</summary>
 	public sealed class TrackedNative : NativeObject
 	{
@@ -213,6 +222,11 @@ static class Part003
 		JNIEnv.CallVoidMethod (custom.Handle, Method (custom, "apply", "(F)V"), new JValue (0.5f));
 		JNIEnv.CallVoidMethod (custom.Handle, Method (custom, "dispose", "()V"));
 		Console.WriteLine ($"Java calls initialize(artboard), apply(0.5), dispose() on a managed RiveController -> {string.Join ("; ", custom.Calls)}");
+		var counting = new CountingRenderer ();
+		counting.SetRiveFile (file);
+		JNIEnv.CallVoidMethod (counting.Handle, Method (counting, "advance", "(F)V"), new JValue (0.25f));
+		JNIEnv.CallVoidMethod (counting.Handle, Method (counting, "draw", "()V"));
+		Console.WriteLine ($"Java calls advance(0.25), draw() on a managed renderer subclass -> elapsed {counting.Elapsed}, frames {counting.Frames}, its base advanced idle to {counting.Animations [0].Time}");
 		var tracked = new TrackedNative (0x42);
 		tracked.Dispose ();
 		var playable = new NamedPlayable ();

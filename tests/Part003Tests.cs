@@ -192,6 +192,11 @@ public class Part003Tests
 		JNIEnv.CallVoidMethod (c.Handle, Part003.Method (c, "apply", "(F)V"), new JValue (0.5f));
 		JNIEnv.CallVoidMethod (c.Handle, Part003.Method (c, "dispose", "()V"));
 		Assert.Equal (new [] { "initialize Artboard", "onActivate", "apply 0.5", "onDeactivate" }, c.Calls);
+		var r = new Part003.CountingRenderer ();
+		r.SetRiveFile (file);
+		JNIEnv.CallVoidMethod (r.Handle, Part003.Method (r, "advance", "(F)V"), new JValue (0.25f));
+		JNIEnv.CallVoidMethod (r.Handle, Part003.Method (r, "draw", "()V"));
+		Assert.Equal ((0.25f, 1, 0.25f), (r.Elapsed, r.Frames, r.Animations [0].Time));
 		var n = new Part003.TrackedNative (0x42);
 		n.Dispose ();
 		Assert.Equal ((0x42L, false), (n.Deleted, n.HasCppObject));

@@ -115,6 +115,8 @@ namespace app.rive.runtime.kotlin.core
 				artboards.Add (new ArtboardData { name = name, width = F (7, 0), height = F (8, 0) });
 				break;
 			case LinearAnimationKey:
+				if (I (59, 0) is < 0 or > 2)
+					throw Malformed ($"loop value {I (59, 0)} is none of one-shot (0), loop (1), ping-pong (2)");
 				Need (artboard, "linear animation").animations.Add (new AnimationData { name = name, fps = I (56, 60), duration = I (57, 60), speed = F (58, 1),
 					loop = I (59, 0), workStart = I (60, -1), workEnd = I (61, -1), workArea = props.TryGetValue (62, out var w) && (bool) w });
 				break;
