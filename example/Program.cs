@@ -1,3 +1,4 @@
 // Uses each part's public API on the stand-in host (stubs/), printing what it gets.
 Part001.Run ();
 Part003.Run ();
+Part004.Run ();
