@@ -1,4 +1,5 @@
 // Uses each part's public API on the stand-in host (stubs/), printing what it gets.
 Part001.Run ();
+Part002.Run ();
 Part003.Run ();
 Part004.Run ();
