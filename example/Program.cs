@@ -3,3 +3,4 @@ Part001.Run ();
 Part002.Run ();
 Part003.Run ();
 Part004.Run ();
+Part006.Run ();
