@@ -1,4 +1,4 @@
-// Stand-in for .NET for Android's binding of android.content.Context; minimal, written by part 005 (Context is part 003's).
+// Stand-in for the binding of android/content/Context: the abstract app context an app subclasses (type and constructor only).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -12,17 +12,26 @@ namespace Android.Content
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
+
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		protected Context () {}
+		[Register (".ctor", "()V", "")]
+		public unsafe Context () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
+
 	[Register ("android/content/Context", DoNotGenerateAcw=true)]
-	internal sealed class ContextInvoker : Context
+	internal class ContextInvoker : Context
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (ContextInvoker));
 		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
-		public ContextInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
