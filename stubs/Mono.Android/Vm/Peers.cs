@@ -246,7 +246,7 @@ namespace JavaVm
 				var mb = tb.DefineMethod ("__acw" + n++, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, target.ReturnType, ps);
 				var il = mb.GetILGenerator ();
 				il.Emit (OpCodes.Ldarg_0);
-				il.Emit (OpCodes.Ldstr, target.Name + SigOf (target));
+				il.Emit (OpCodes.Ldstr, JavaName (target) + SigOf (target));
 				il.Emit (OpCodes.Ldc_I4, ps.Length);
 				il.Emit (OpCodes.Newarr, typeof (object));
 				for (int i = 0; i < ps.Length; i++) {
@@ -266,10 +266,10 @@ namespace JavaVm
 				tb.DefineMethodOverride (mb, target);
 			}
 			var type = tb.CreateType ();
-			var c = new JClass { Name = "acw/" + m.FullName.Replace ('.', '/').Replace ('+', '_'), Clr = type, Super = baseClass, Interfaces = ifaces };
+			var c = new JClass { Name = RegisteredName (m) ?? "acw/" + m.FullName.Replace ('.', '/').Replace ('+', '_'), Clr = type, Super = baseClass, Interfaces = ifaces };
 			foreach (var target in forwarded.Distinct ()) {
-				string key = target.Name + SigOf (target);
-				c.Methods [key] = new JMethod { Name = target.Name, Sig = SigOf (target), Owner = c, Forward = (self, args) => Upcall (self, key, args) };
+				string key = JavaName (target) + SigOf (target);
+				c.Methods [key] = new JMethod { Name = JavaName (target), Sig = SigOf (target), Owner = c, Forward = (self, args) => Upcall (self, key, args) };
 			}
 			foreach (var ctor in type.GetConstructors ())
 				c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };
@@ -285,8 +285,7 @@ namespace JavaVm
 			if (!acw.Regs.TryGetValue (key, out var reg))
 				throw new JavaThrow (new java.lang.AbstractMethodError (ClassOf (self).Name + "." + key));
 			var parts = reg.connector.Split (new [] { ':' }, 2);
-			// a nested type is written Outer/Inner in a connector, as in Java-style names
-			var handlerType = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : reg.declaring;
+			var handlerType = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : reg.declaring; // nested types are named A/B in connectors
 			var handler = handlerType.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
 				?? throw new MissingMethodException (handlerType.FullName, parts [0]);
 			var d = (Delegate) handler.Invoke (null, null);

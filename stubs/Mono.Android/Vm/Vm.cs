@@ -188,6 +188,8 @@ namespace JavaVm
 			_ => false,
 		};
 
+		static string JavaName (MemberInfo m) => m.GetCustomAttribute<JavaNameAttribute> ()?.Name ?? m.Name;
+
 		static string SigOf (MethodBase m)
 		{
 			var sig = m.GetCustomAttribute<JavaSigAttribute> ();
@@ -216,6 +218,9 @@ namespace JavaVm
 					return c;
 				if (javaTypes.TryGetValue (name, out var t))
 					return ClassFor (t);
+				// a managed type whose [Register] asks for a Java class (no DoNotGenerateAcw): its generated class
+				if (TypeForJni (name) is Type m && !m.IsInterface && m.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false) is { DoNotGenerateAcw: false })
+					return AcwFor (m).Class;
 				if (!name.StartsWith ("["))
 					return null;
 				return classes [name] = new JClass { Name = name, Super = ClassFor (typeof (java.lang.Object)) };
@@ -237,7 +242,7 @@ namespace JavaVm
 						c.Interfaces.Add (ClassFor (i));
 				const BindingFlags all = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 				foreach (var m in t.GetMethods (all).Where (m => !m.IsSpecialName && IsJavaMember (m)))
-					c.Methods [m.Name + SigOf (m)] = new JMethod { Name = m.Name, Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
+					c.Methods [JavaName (m) + SigOf (m)] = new JMethod { Name = JavaName (m), Sig = SigOf (m), IsStatic = m.IsStatic, IsAbstract = m.IsAbstract, Owner = c, Clr = m };
 				foreach (var ctor in t.GetConstructors (BindingFlags.Public | BindingFlags.Instance).Where (IsJavaMember))
 						c.Methods ["<init>" + SigOf (ctor)] = new JMethod { Name = "<init>", Sig = SigOf (ctor), Owner = c, Clr = ctor };
 				foreach (var f in t.GetFields (all).Where (IsJavaMember)) {
@@ -425,9 +430,9 @@ namespace JavaVm
 		public JavaSigAttribute (string sig) { Sig = sig; }
 	}
 
-	/// <summary>A Java field name C# can't use, e.g. a Kotlin companion field named like its nested class <c>Companion</c>;
-	/// or a nested class name, e.g. <c>import/if$if</c> (a class can't be named as the class or a method around it).</summary>
-	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Class | AttributeTargets.Interface)]
+	/// <summary>A Java field, method or nested class name C# can't use, e.g. a Kotlin companion field named like its nested class
+	/// <c>Companion</c>, a method <c>do</c> in class <c>do</c>, a nested class <c>import/if$if</c>.</summary>
+	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Method | AttributeTargets.Class | AttributeTargets.Interface)]
 	public sealed class JavaNameAttribute : Attribute
 	{
 		public readonly string Name;
