@@ -109,10 +109,10 @@ static class Part005
 
 		var nav = new Com.Dalvanor.Sdk.Cameray.Goto ();
 		Console.Write ($"Selection: Navigate x2 -> {nav.Navigate (ctx)}, {nav.Navigate (ctx)}");
-		var final = nav.NavigateWithKey (ctx, Const.Run);
+		var final = nav.NavigateWithKey (ctx, Com.Dalvanor.Sdk.Cameray.Const.Run);
 		var lenses = new [] { Break.Conditional, Break.Forward };
 		var selection = final.Evaluate (lenses);
-		Console.WriteLine ($"; key {Const.Run}: Check {final.Check ()}, Evaluate (if, for) -> first {selection.GetBreak ().Describe ()}, label {selection.GetLabel ()}, key {selection.GetConstant ()}, count {selection.New ()}, array now ({lenses [0]}, {lenses [1]}); Catch.Case matches itself: {Catch.Case.Matches (Catch.Case)}");
+		Console.WriteLine ($"; key {Com.Dalvanor.Sdk.Cameray.Const.Run}: Check {final.Check ()}, Evaluate (if, for) -> first {selection.GetBreak ().Describe ()}, label {selection.GetLabel ()}, key {selection.GetConstant ()}, count {selection.New ()}, array now ({lenses [0]}, {lenses [1]}); Com.Dalvanor.Sdk.Cameray.Catch.Case matches itself: {Com.Dalvanor.Sdk.Cameray.Catch.Case.Matches (Com.Dalvanor.Sdk.Cameray.Catch.Case)}");
 
 		var thrower = FromJava<Com.Dalvanor.Sdk.Cameray.Throw> ("com/dalvanor/sdk/cameray/throw");
 		var bmp = thrower.Process (2);
@@ -144,7 +144,7 @@ static class Part005
 		var processed = Com.Dalvanor.Sdk.Core.Public.ProcessArray ("x-", items);
 		Console.WriteLine ($"; Core.Public: MatchPair (Yes, yes) {Com.Dalvanor.Sdk.Core.Public.MatchPair ("Yes", "yes")}, ProcessArray (x-, [a, b]) -> [{string.Join (", ", processed)}] (array now [{string.Join (", ", items)}]), ValidateList (true, false) {Com.Dalvanor.Sdk.Core.Public.ValidateList (new List<Java.Lang.Boolean> { new Java.Lang.Boolean (true), new Java.Lang.Boolean (false) })}");
 		var go = FromJava<Com.Dalvanor.Sdk.Core.Goto> ("com/dalvanor/sdk/core/goto");
-		Console.WriteLine ($"Core.Goto: ComputeDouble (idle, 2.5) -> {go.ComputeDouble (Const.Check, new Java.Lang.Float (2.5f))}, ComputeIndices (run, 2, [1, 2, 3]) -> {go.ComputeIndices (Const.Run, new Java.Lang.Float (2f), new List<Java.Lang.Integer> { new Java.Lang.Integer (1), new Java.Lang.Integer (2), new Java.Lang.Integer (3) })}, ReadBoxedDouble -> {go.ReadBoxedDouble ()}");
+		Console.WriteLine ($"Core.Goto: ComputeDouble (idle, 2.5) -> {go.ComputeDouble (Com.Dalvanor.Sdk.Cameray.Const.Check, new Java.Lang.Float (2.5f))}, ComputeIndices (run, 2, [1, 2, 3]) -> {go.ComputeIndices (Com.Dalvanor.Sdk.Cameray.Const.Run, new Java.Lang.Float (2f), new List<Java.Lang.Integer> { new Java.Lang.Integer (1), new Java.Lang.Integer (2), new Java.Lang.Integer (3) })}, ReadBoxedDouble -> {go.ReadBoxedDouble ()}");
 
 		Console.Write ($"Core.Native (context).Evaluate () -> {new Com.Dalvanor.Sdk.Core.Native (ctx).Evaluate ()}; Core.Import: {Com.Dalvanor.Sdk.Core.Import.Values ().Length} constants, Jump priority {Com.Dalvanor.Sdk.Core.Import.Jump.Priority}");
 		Com.Dalvanor.Sdk.Core.Import.Jump.Items = new Java.Lang.Object[] { new Java.Lang.Integer (5) };

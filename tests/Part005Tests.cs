@@ -99,17 +99,17 @@ public class Part005Tests
 		session.Execute ();
 		var task = new Part005.CountingTask ();
 		session.Execute (task);
-		Assert.Equal ((1, Const.Run), (task.Runs, session.GetState ()));
+		Assert.Equal ((1, Com.Dalvanor.Sdk.Cameray.Const.Run), (task.Runs, session.GetState ()));
 		var info = session.New ();
 		Assert.Equal ((Break.Conditional, 2f, 800, Orientation.Landscape), (info.Do (), info.For ().FloatValue (), info.If ().Width, info.New ()));
 		session.Run ();
-		Assert.Same (Const.Check, session.GetState ());
+		Assert.Same (Com.Dalvanor.Sdk.Cameray.Const.Check, session.GetState ());
 	}
 
 	[Fact]
 	public void SelectionChainCopiesTheArrayBackAndSkipsNull ()
 	{
-		var final = new Com.Dalvanor.Sdk.Cameray.Goto ().NavigateWithKey (ctx, Const.Check);
+		var final = new Com.Dalvanor.Sdk.Cameray.Goto ().NavigateWithKey (ctx, Com.Dalvanor.Sdk.Cameray.Const.Check);
 		var lenses = new [] { Break.Conditional, Break.Forward };
 		var selection = final.Evaluate (lenses);
 		Assert.Equal (new [] { Break.Forward, Break.Conditional }, lenses);
@@ -154,21 +154,21 @@ public class Part005Tests
 	[Fact]
 	public void ValueHelpersAndPublicCopiesArraysBack ()
 	{
-		Assert.Equal (("1.50", "2"), (New.FormatFloat (new Java.Lang.Float (1.5f)), New.FormatAlternate (new Java.Lang.Double (1.5))));
+		Assert.Equal (("1.50", "2"), (Com.Dalvanor.Sdk.Core.New.FormatFloat (new Java.Lang.Float (1.5f)), Com.Dalvanor.Sdk.Core.New.FormatAlternate (new Java.Lang.Double (1.5))));
 		var items = new [] { "1", "2" };
 		Assert.Equal (new [] { "n1", "n2" }, Public.ProcessArray ("n", items));
 		Assert.Equal (new [] { "n1", "n2" }, items);
 		Assert.Null (Public.ProcessArray ("n", null));
 		var go = Part005.FromJava<Com.Dalvanor.Sdk.Core.Goto> ("com/dalvanor/sdk/core/goto");
-		Assert.Equal (1, go.ComputeIndices (Const.Run, new Java.Lang.Float (1.5f), new List<Java.Lang.Integer> { new Java.Lang.Integer (1), new Java.Lang.Integer (2) }));
+		Assert.Equal (1, go.ComputeIndices (Com.Dalvanor.Sdk.Cameray.Const.Run, new Java.Lang.Float (1.5f), new List<Java.Lang.Integer> { new Java.Lang.Integer (1), new Java.Lang.Integer (2) }));
 		Assert.Equal (1.5, go.ReadBoxedDouble ().DoubleValue ());
 	}
 
 	[Fact]
 	public void NativeImportAndDispatch ()
 	{
-		Assert.True (new Native (ctx).Evaluate ());
-		Assert.Equal (11, Import.Raise.Priority);
+		Assert.True (new Com.Dalvanor.Sdk.Core.Native (ctx).Evaluate ());
+		Assert.Equal (11, Com.Dalvanor.Sdk.Core.Import.Raise.Priority);
 		var condition = Part005.FromJava<IF.Condition> ("if/if");
 		Dispatcher.Dispatch (condition);
 		Assert.Equal ("if(dispatched=1)", condition.ToString ());

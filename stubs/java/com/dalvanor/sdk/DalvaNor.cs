@@ -3,7 +3,7 @@ using org.json;
 
 namespace com.dalvanor.sdk
 {
-	public class DalvaNor : java.lang.Object
+	public partial class DalvaNor : java.lang.Object
 	{
 		public class Options : java.lang.Object
 		{
