@@ -5,3 +5,4 @@ Part003.Run ();
 Part004.Run ();
 Part006.Run ();
 Part005.Run ();
+Part005Rest.Run ();
