@@ -96,6 +96,14 @@ static class Part005Rest
 		members.InstanceMethods.FinishCreateInstance ("()V", peer, null);
 	}
 
+	/// <summary>The camera's characteristics, as the camera service (Java) hands them over.</summary>
+	public static Android.Hardware.Camera2.CameraCharacteristics Camera (float focalLength, float sensorWidth)
+	{
+		IntPtr h = JNIEnv.StartCreateInstance ("android/hardware/camera2/CameraCharacteristics", "(FF)V", new JValue (focalLength), new JValue (sensorWidth));
+		JNIEnv.FinishCreateInstance (h, "(FF)V", new JValue (focalLength), new JValue (sensorWidth));
+		return Java.Lang.Object.GetObject<Android.Hardware.Camera2.CameraCharacteristics> (h, JniHandleOwnership.TransferLocalRef);
+	}
+
 	/// <summary>A method of a Java object, as Java finds it on the object's class.</summary>
 	public static IntPtr Method (IJavaObject o, string name, string sig)
 	{
@@ -163,7 +171,7 @@ static class Part005Rest
 		var values = new float [] { 2, -4, 1 };
 		Switch.GeometryHelper.Compute (values);
 		Console.WriteLine ($"GeometryHelper: distance (0,0)-(3,4) {Switch.GeometryHelper.Compute (new Point (0, 0), new Point (3, 4))}, Manhattan {Switch.GeometryHelper.Measure (new Point (0, 0), new Point (3, 4))}, size of (0,0,30,20) {Switch.GeometryHelper.Compute (new Rect (0, 0, 30, 20))}, intersection with (10,10,40,40) {Switch.GeometryHelper.Compute (new Rect (0, 0, 30, 20), new Rect (10, 10, 40, 40))}, scaled x2 {Switch.GeometryHelper.Compute (new Rect (10, 10, 20, 20), 2f)}, centre {Switch.GeometryHelper.Measure (new Rect (0, 0, 30, 20))}, 0.1 -> {Switch.GeometryHelper.Compute (0.1)} / 0.1f -> {Switch.GeometryHelper.Compute (0.1f)}, [2, -4, 1] normalised in place -> [{string.Join (", ", values)}]");
-		Console.WriteLine ($"DO.Else: (1,2,3,4) x1.5 -> {DO.Else.ToRectFromDouble (new Rect (1, 2, 3, 4), new Java.Lang.Double (1.5))}, RectF(0.5,0.5,2.5,2.5) -> {DO.Else.ToRectFromRectF (new RectF (0.5f, 0.5f, 2.5f, 2.5f))}, \"2.75\" -> {DO.Else.ToDoubleFromString ("2.75")}, Integer 3 -> {DO.Else.ToDoubleFromInteger (new Java.Lang.Integer (3))}; Const.Loader: LoadValues (5) -> [{string.Join (", ", Const.Loader.LoadValues (5))}], Select (5) -> {Const.Loader.Select (5)}");
+		Console.WriteLine ($"DO.Else: (1,2,3,4) x1.5 -> {DO.Else.ToRectFromDouble (new Rect (1, 2, 3, 4), new Java.Lang.Double (1.5))}, RectF(0.5,0.5,2.5,2.5) -> {DO.Else.ToRectFromRectF (new RectF (0.5f, 0.5f, 2.5f, 2.5f))}, \"2.75\" -> {DO.Else.ToDoubleFromString ("2.75")}, a camera of 4.0 mm focal length and 6.4 mm sensor -> field of view {DO.Else.ToFloatFromCharacteristics (Camera (4f, 6.4f)).FloatValue ():0.#}°, Integer 3 -> {DO.Else.ToDoubleFromInteger (new Java.Lang.Integer (3))}; Const.Loader: LoadValues (5) -> [{string.Join (", ", Const.Loader.LoadValues (5))}], Select (5) -> {Const.Loader.Select (5)}");
 		var rects = new Switch.RectProcessor (2);
 		rects.Process (new RectF (5, 1, 2, 3));
 		rects.Process ();

@@ -78,6 +78,7 @@ public class Part005RestTests
 		Assert.Equal ("RectF(2, 2, 4, 4)", Switch.GeometryHelper.Compute (new Rect (0, 0, 4, 4), new Rect (2, 2, 6, 6)).ToString ());
 		Assert.Equal (3.5, DO.Else.ToDoubleFromString ("3.5").DoubleValue ());
 		Assert.Null (DO.Else.ToDoubleFromString ("x"));
+		Assert.Equal (90f, DO.Else.ToFloatFromCharacteristics (Part005Rest.Camera (1, 2)).FloatValue (), 3);
 		Assert.Equal (new [] { 0f, 0.5f, 1f }, Const.Loader.LoadValues (3));
 		var rects = new Switch.RectProcessor (0.5);
 		rects.Process (new RectF (2, 4, 6, 8));

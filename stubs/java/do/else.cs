@@ -18,6 +18,8 @@ namespace @do
 		/// <summary>The smallest int rectangle that holds the float one.</summary>
 		public static Rect @do (RectF r) => new Rect ((int) System.Math.Floor (r.left), (int) System.Math.Floor (r.top), (int) System.Math.Ceiling (r.right), (int) System.Math.Ceiling (r.bottom));
 
+		/// <summary>The camera's horizontal field of view in degrees, from its focal length and sensor width.</summary>
+		public static java.lang.Float @do (android.hardware.camera2.CameraCharacteristics c) => c == null || c.focalLength <= 0 ? null : new java.lang.Float ((float) (2 * System.Math.Atan (c.sensorWidth / (2.0 * c.focalLength)) * 180 / System.Math.PI));
 		public static java.lang.Double @do (java.lang.Float value) => value == null ? null : new java.lang.Double (value.value);
 		public static java.lang.Double @do (java.lang.Integer value) => value == null ? null : new java.lang.Double (value.value);
 		/// <summary>The number the text spells, or null when it spells none.</summary>
