@@ -127,7 +127,7 @@ static class Part005
 		var sealedBytes = engine.Transform (secret);
 		Console.WriteLine ($"Crypto: Transform (\"hello\") -> {sealedBytes.Length} bytes; {engine.GetPublicKey ()}; flags {engine.QueryFirstFlag ()}/{engine.QuerySecondFlag ()}/{engine.QueryThirdFlag ()}; context kept: {ReferenceEquals (engine.GetContext (), ctx)}");
 		IntPtr doClass = JNIEnv.FindClass ("com/dalvanor/sdk/crypto/DoClass");
-		var codes = (DoClass[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (doClass, JNIEnv.GetStaticMethodID (doClass, "values", "()[Lcom/dalvanor/sdk/crypto/DoClass;")), JniHandleOwnership.TransferLocalRef, typeof (DoClass));
+		var codes = (DoClass[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod (doClass, JNIEnv.GetStaticMethodID (doClass, "values", "()[Lcom/dalvanor/sdk/crypto/DoClass;")), JniHandleOwnership.TransferLocalRef, typeof (DoClass));
 		JNIEnv.DeleteLocalRef (doClass);
 		Console.Write ($"new CryptoException (new Exception (\"bad key\")).Message -> {new CryptoException (new Java.Lang.Exception ("bad key")).Message}; DoClass (from Java) codes {codes [0].Code}, {codes [1].Code}");
 		codes [1].Code = 20;

@@ -60,12 +60,14 @@ namespace Android.Runtime
 				return Vm.ReadArgs (sig, (byte*) p);
 		}
 
-		static unsafe object Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		static unsafe object Call (IntPtr jobject, IntPtr jmethod, JValue* parms, bool isStatic = false)
 		{
 			var m = Vm.MethodFromId (jmethod);
+			if (m.IsStatic != isStatic)
+				throw new ArgumentException ($"JNI ERROR: {(m.IsStatic ? "static" : "instance")} method ID {m.Name}{m.Sig} used in a {(isStatic ? "static" : "instance")} call", nameof (jmethod));
 			var args = Vm.ReadArgs (m.Sig, (byte*) parms);
-			var self = m.IsStatic ? null : Vm.Get (jobject);
-			return Vm.Boundary (() => Vm.Call (self, m, args, m.IsStatic));
+			var self = isStatic ? null : Vm.Get (jobject);
+			return Vm.Boundary (() => Vm.Call (self, m, args, isStatic));
 		}
 
 		static unsafe object Call (IntPtr jobject, IntPtr jmethod, JValue[] parms)
@@ -80,6 +82,7 @@ namespace Android.Runtime
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Vm.NewRef (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.NewRef (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Vm.NewRef (Call (jobject, jmethod, parms));
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => Vm.NewRef (Call (jclass, jmethod, (JValue*) null, true));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null);
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (bool) Call (jobject, jmethod, parms);
