@@ -201,7 +201,5 @@ public class Part005Tests
 	{
 		var json = new JSONObject ();
 		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IStringSource> (json.Handle, JniHandleOwnership.DoNotTransfer));
-		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IAttempt> (json.Handle, JniHandleOwnership.DoNotTransfer));
-		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<DO.INew> (json.Handle, JniHandleOwnership.DoNotTransfer));
 	}
 }

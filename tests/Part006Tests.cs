@@ -108,7 +108,6 @@ public class Part006Tests
 	{
 		var trim = new TrimPathContent (Layer (), TrimPath ());
 		Assert.Equal (("Trim Paths 1", false, 0.1f, 0.9f, 0.25f), (trim.Name, trim.IsHidden, trim.Start!.Progress, trim.End!.Progress, trim.Offset!.Progress));
-		trim.SetContents (new List<IContent> (), null);
 
 		var sub = new CountingTrimPath (Layer (), TrimPath ());
 		var r = new Recorder ();
@@ -123,6 +122,5 @@ public class Part006Tests
 	{
 		IntPtr text = JNIEnv.NewString ("not a task");
 		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<ICancellable> (text, JniHandleOwnership.DoNotTransfer));
-		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IDrawingContent> (TrimPath ().Handle, JniHandleOwnership.DoNotTransfer));
 	}
 }

@@ -25,14 +25,12 @@ namespace org.json
 		internal JSONObject (JsonObject node) { this.node = node; }
 
 		public IEnumerable<string> Keys => node.Select (p => p.Key).ToList ();
-		public int length () => node.Count;
 		public bool has (string name) => name != null && node.ContainsKey (name);
 		public object opt (string name) => has (name) ? ToJava (node [name]) : null;
 		public string optString (string name) => has (name) && node [name] != null ? (node [name] is JsonValue v && v.TryGetValue (out string s) ? s : node [name].ToJsonString ()) : "";
 		public double optDouble (string name) => opt (name) is java.lang.Number n ? n.doubleValue () : opt (name) is string s && double.TryParse (s, NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : double.NaN;
 		public int optInt (string name) => double.IsNaN (optDouble (name)) ? 0 : (int) optDouble (name);
 		public bool optBoolean (string name) => opt (name) is java.lang.Boolean b ? b.value : opt (name) is string s && s.ToLowerInvariant () == "true";
-		public JSONObject optJSONObject (string name) => opt (name) as JSONObject;
 
 		public JSONObject put (string name, object value)
 		{

@@ -27,7 +27,6 @@ namespace com.airbnb.lottie
 
 	public class LottieDrawable : java.lang.Object
 	{
-		public LottieDrawable () {}
 	}
 
 	public class LottieImageAsset : java.lang.Object
