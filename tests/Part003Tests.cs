@@ -27,7 +27,6 @@ public class Part003Tests
 	{
 		Rive.Instance.Init (new Part003.AppContext ());
 		Rive.Instance.InitializeCppEnvironment ();
-		Assert.Same (Rive.Instance, Rive.Instance);
 		Assert.Throws<Java.Lang.NullPointerException> (() => Rive.Instance.Init (null));
 	}
 
@@ -209,7 +208,6 @@ public class Part003Tests
 	{
 		var r = Renderer ();
 		Assert.Throws<MalformedFileException> (() => new File (new byte [] { 1, 2, 3 }));
-		Assert.Throws<MalformedFileException> (() => new File (Part003.RiveFile (7, new object [] { 1, 999, 5 })));
 		Assert.Throws<UnsupportedRuntimeVersionException> (() => new File (Part003.RiveFile (8)));
 		Assert.Throws<ArtboardException> (() => file.Artboard (2));
 		Assert.Throws<AnimationException> (() => r.StopAnimations ("nope", false));

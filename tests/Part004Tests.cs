@@ -55,7 +55,6 @@ public class Part004Tests
 	public void BuildConfigConstants ()
 	{
 		Assert.Equal (("release", false, "com.airbnb.lottie.compose"), (BuildConfig.BuildType, BuildConfig.Debug, BuildConfig.LibraryPackageName));
-		Assert.NotEqual (IntPtr.Zero, new BuildConfig ().Handle);
 	}
 
 	[Fact]

@@ -20,6 +20,8 @@ public interface IPlayableInstance : IJavaObject, IDisposable, IJavaPeerable {
 
 }
 
+// Left out of the build: IPlayableInstanceInvoker.cs holds the fuller copy of this invoker.
+#if false
 [global::Android.Runtime.Register ("app/rive/runtime/kotlin/core/PlayableInstance", DoNotGenerateAcw=true)]
 internal class IPlayableInstanceInvoker : global::Java.Lang.Object, global::App.Rive.Runtime.Kotlin.Core.IPlayableInstance {
 	/// <summary>
@@ -89,3 +91,4 @@ internal class IPlayableInstanceInvoker : global::Java.Lang.Object, global::App.
 		}
 	}
 }
+#endif

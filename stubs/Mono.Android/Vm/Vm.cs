@@ -413,14 +413,6 @@ namespace JavaVm
 			return System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject (c.Clr);
 		}
 
-		/// <summary>Creates a Java object: allocates it and runs the constructor with the given signature.</summary>
-		public static object New (JClass c, string sig, params object[] args)
-		{
-			var ctor = GetMethod (c, "<init>", sig, false);
-			var o = Alloc (c);
-			ctor.Invoke (o, args, true);
-			return o;
-		}
 	}
 
 	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field)]

@@ -145,7 +145,8 @@ namespace app.rive.runtime.kotlin.core
 		public int getInputCount () => State.inputs.Count;
 		public int getLayerCount () => State.data.layers.Count;
 
-		/// <summary>Advances by elapsed seconds; false once every layer has reached its exit state.</summary>
+		/// <summary>One step a call: each layer takes its first transition whose conditions hold (the read transitions have no
+		/// duration, so the elapsed time changes nothing); false once every layer has reached its exit state.</summary>
 		public bool advance (float elapsed) => State.Advance ();
 
 		public java.util.List getInputNames ()
