@@ -168,6 +168,11 @@ static class Part003
 			Console.WriteLine ($"animations {renderer.Animations.Count}, playing [{Set (renderer.PlayingAnimations)}]");
 		}
 
+		try {
+			renderer.SetNumberState ("Button", "pressed", 1f);
+		} catch (App.Rive.Runtime.Kotlin.Core.Errors.StateMachineInputException e) {
+			Console.WriteLine ($"SetNumberState(Button, pressed, 1) -> {e.Message} State machines [{string.Join (",", renderer.StateMachines.Select (m => m.Name))}]");
+		}
 		renderer.SetNumberState ("Button", "level", 3f);
 		renderer.SetBooleanState ("Button", "pressed", true);
 		Console.Write ($"SetNumberState(Button, level, 3), SetBooleanState(Button, pressed, true) -> playing machines [{Set (renderer.PlayingStateMachines)}]");

@@ -39,6 +39,18 @@ static class Part005
 		return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef);
 	}
 
+	/// <summary>The capture options as the SDK builds them (Java) from the "capture" section of the options' JSON.</summary>
+	public static DalvaNor.Options.Capture Capture (JSONObject options)
+	{
+		IntPtr key = JNIEnv.NewString ("capture");
+		IntPtr section = JNIEnv.CallObjectMethod (options.Handle, Part005Rest.Method (options, "opt", "(Ljava/lang/String;)Ljava/lang/Object;"), new JValue (key));
+		IntPtr h = JNIEnv.StartCreateInstance ("com/dalvanor/sdk/DalvaNor$Options$Capture", "(Lorg/json/JSONObject;)V", new JValue (section));
+		JNIEnv.FinishCreateInstance (h, "(Lorg/json/JSONObject;)V", new JValue (section));
+		JNIEnv.DeleteLocalRef (key);
+		JNIEnv.DeleteLocalRef (section);
+		return Java.Lang.Object.GetObject<DalvaNor.Options.Capture> (h, JniHandleOwnership.TransferLocalRef);
+	}
+
 	/// <summary>A black frame with a white box: the face the detector should find.</summary>
 	public static Bitmap Frame (int width, int height, int left, int top, int size)
 	{
@@ -63,7 +75,7 @@ static class Part005
 		var source = new MapBackedStringSource ("greeting", new Dictionary<string, Java.Lang.Object> { ["greeting"] = new Java.Lang.Integer (42) });
 		Console.WriteLine ($"MapBackedStringSource(\"greeting\", {{greeting: 42}}).ReadString () -> {source.ReadString ()}");
 
-		var capture = FromJava<DalvaNor.Options.Capture> ("com/dalvanor/sdk/DalvaNor$Options$Capture");
+		var capture = Capture (json);
 		var factory = DetectorFactoryLauncher.CreateFaceDetectorFactory (ctx, capture);
 		var detector = factory.GetFaceDetector (ctx, capture);
 		detector.SetOmega (30);

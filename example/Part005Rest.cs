@@ -83,6 +83,13 @@ static class Part005Rest
 		public override Java.Lang.Object Fetch () => new Java.Lang.Integer (11);
 	}
 	public sealed class Listener : Java.Lang.Object, DalvaNor.IListener {}
+	public sealed class RunListener : Java.Lang.Object, Case.ActionRunner.IListener2
+	{
+		public readonly List<string> Heard = new List<string> ();
+		public void Run () => Heard.Add ("done");
+		public void Run (Case.ArrayTask p0) => Heard.Add ("task " + p0.GetType ().Name);
+		public void Run (Java.Lang.Exception p0) => Heard.Add ("error " + p0.Message);
+	}
 	public sealed class AppWindow : Android.Views.Window
 	{
 		public AppWindow () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Create (this, JniPeerMembers, SetHandle);
@@ -155,7 +162,7 @@ static class Part005Rest
 		Console.WriteLine ($"from (2.5, \"x\") {factory.CreateFromValue (2.5, "x")}, from \"loop\" {factory.CreateFromText ("loop")}, do {factory.CreateDoStatement ()}, else {factory.CreateElse ()}, made any: {factory.Evaluate ()}");
 		Console.WriteLine ($"ControlKeyword: {Try.ControlKeyword.Values ().Length} keywords; Goto do/for/if -> {Try.ControlKeyword.Goto.InvokeDo ()}/{Try.ControlKeyword.Goto.For ()}/{Try.ControlKeyword.Goto.If ()}; ValueOf (\"while\") -> {Try.ControlKeyword.ValueOf ("while")}");
 
-		var capture = Part005.FromJava<DalvaNor.Options.Capture> ("com/dalvanor/sdk/DalvaNor$Options$Capture");
+		var capture = Part005.Capture (new JSONObject ("{\"capture\":{\"face_detector\":\"default\"}}"));
 		var detector = new Else.FaceDetectorFactory ().GetFaceDetector (ctx, capture);
 		var feature = detector.DetectFace (Part005.Frame (40, 40, 24, 4, 12));
 		var limits = new Else.PoseProcessor (new Java.Lang.Float (10), new Java.Lang.Float (30), new Java.Lang.Float (30));
@@ -219,6 +226,12 @@ static class Part005Rest
 		var bytes = new byte [] { 1, 2, 3 };
 		runner.Perform (bytes);
 		Console.WriteLine ($"Subclasses reached from Java: DoClass.Process () runs the managed Execute -> {job.Process ()} (executed {job.Executed}); ResultHandler.Produce () after 2 Complete -> {doubler.Produce ()}; ValueProcessor.Query (1) through the managed Process -> {new Fixed ().Query (new Java.Lang.Integer (1))}; ActionRunner.Trigger () -> managed Perform ran {runner.Performed}, Perform ([1,2,3]) -> [{string.Join (", ", bytes)}]; Java calling Case.Case.if () -> {Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (new Named ().Handle, Method (new Named (), "if", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef)}");
+
+		var told = new RunListener ();
+		JNIEnv.CallVoidMethod (told.Handle, Method (told, "do", "(Lcase/try;)V"), new JValue (Part005.FromJava<Case.ArrayTask> ("case/try")));
+		JNIEnv.CallVoidMethod (told.Handle, Method (told, "do", "()V"));
+		JNIEnv.CallVoidMethod (told.Handle, Method (told, "do", "(Ljava/lang/Exception;)V"), new JValue (new Java.Lang.Exception ("camera lost")));
+		Console.WriteLine ($"Java telling the app's Case.ActionRunner.IListener2 of a task, the end, an error -> [{string.Join ("; ", told.Heard)}]");
 
 		var sink = new LogSink ();
 		IntPtr tag = JNIEnv.NewString ("camera"), msg = JNIEnv.NewString ("frame dropped");

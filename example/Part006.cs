@@ -50,7 +50,7 @@ static class Part006
 
 	// ---- managed implementations that Java calls ----
 
-	public class Recorder : Java.Lang.Object, IOnCompositionLoadedListener, ILottieOnCompositionLoadedListener, ILottieListener, ILottieLogger, BaseKeyframeAnimation.IAnimationListener
+	public class Recorder : Java.Lang.Object, ILottieOnCompositionLoadedListener, ILottieListener, ILottieLogger, BaseKeyframeAnimation.IAnimationListener
 	{
 		public readonly List<string> Log = new List<string> ();
 		public void OnCompositionLoaded (LottieComposition? composition) => Log.Add ($"loaded {composition}");
@@ -61,6 +61,13 @@ static class Part006
 		public void Warning (string? message, Java.Lang.Throwable? e) => Log.Add ($"warning {message} ({e?.Message})");
 		public void Error (string? message, Java.Lang.Throwable? e) => Log.Add ($"error {message} ({e?.GetType ().Name}: {e?.Message})");
 		public void OnValueChanged () => Log.Add ("value changed");
+	}
+
+	/// <summary>The older composition listener, on its own so that Java reaches it through its own interface.</summary>
+	public class Loaded : Java.Lang.Object, IOnCompositionLoadedListener
+	{
+		public LottieComposition? Composition;
+		public void OnCompositionLoaded (LottieComposition? composition) => Composition = composition;
 	}
 
 	public class Images : Java.Lang.Object, IImageAssetDelegate
@@ -91,7 +98,11 @@ static class Part006
 		public readonly List<string> Log = new List<string> ();
 		public Java.Lang.Object GetValue (LottieFrameInfo p0) => new Java.Lang.Float (100 * p0.OverallProgress);
 		public void AddValueCallback (Java.Lang.Object? property, LottieValueCallback? callback) => Log.Add ($"callback for {property}: {callback}");
-		public void ResolveKeyPath (KeyPath? keyPath, int depth, IList<KeyPath>? accumulator, KeyPath? partial) => Log.Add ($"resolve {keyPath} at depth {depth}, {accumulator?.Count} resolved, partial {partial}");
+		public void ResolveKeyPath (KeyPath? keyPath, int depth, IList<KeyPath>? accumulator, KeyPath? partial)
+		{
+			Log.Add ($"resolve {keyPath} at depth {depth}, {accumulator?.Count} resolved, partial {partial}");
+			accumulator?.Add (keyPath!);
+		}
 	}
 
 	/// <summary>A content that draws a fill, closes the shapes it modifies, is its own model and holds one animation.</summary>
@@ -124,12 +135,15 @@ static class Part006
 		var r = new Recorder ();
 		var composition = FromJava<LottieComposition> (Composition, "(Ljava/lang/String;)V", Str ("intro"));
 		Call (r, "onCompositionLoaded", "(Lcom/airbnb/lottie/LottieComposition;)V", new JValue (composition));
+		var loaded = new Loaded ();
+		Call (loaded, "onCompositionLoaded", "(Lcom/airbnb/lottie/LottieComposition;)V", new JValue (composition));
 		var task = FromJava<ICancellable> (Task, "()V");
 		Call (task, "addListener", "(Lcom/airbnb/lottie/LottieListener;)V", new JValue (r));
 		Call (task, "setResult", "(Ljava/lang/Object;)V", new JValue (composition));
+		Call (task, "setResult", "(Ljava/lang/Object;)V", Str ("from cache"));
 		task.Cancel ();
 		Call (task, "setResult", "(Ljava/lang/Object;)V", Str ("late"));
-		Console.WriteLine ($"composition loaded, then a task's result, cancel, a late result -> {string.Join ("; ", r.Log)}; cancelled={CallBool (task, "isCancelled", "()Z")}");
+		Console.WriteLine ($"composition loaded, then a task's results (a composition, a string), cancel, a late result -> {string.Join ("; ", r.Log)}; cancelled={CallBool (task, "isCancelled", "()Z")}; the older OnCompositionLoadedListener got {loaded.Composition}");
 
 		r.Log.Clear ();
 		var e = new Java.Lang.IllegalStateException ("disk full");
@@ -160,9 +174,14 @@ static class Part006
 		var frame = FromJava<LottieFrameInfo> ("com/airbnb/lottie/value/LottieFrameInfo", "(F)V", new JValue (0.25f));
 		Console.WriteLine ($"getValue (progress {frame.OverallProgress}) -> {CallObject<Java.Lang.Object> (values, "getValue", "(Lcom/airbnb/lottie/value/LottieFrameInfo;)Ljava/lang/Object;", new JValue (frame))}");
 		var keyPath = FromJava<KeyPath> ("com/airbnb/lottie/model/KeyPath", "([Ljava/lang/String;)V", new JValue (JNIEnv.NewArray (new [] { "Shape Layer 1", "Fill 1" })));
-		Call (values, "resolveKeyPath", "(Lcom/airbnb/lottie/model/KeyPath;ILjava/util/List;Lcom/airbnb/lottie/model/KeyPath;)V", new JValue (keyPath), new JValue (1), new JValue (JavaList<KeyPath>.ToLocalJniHandle (new List<KeyPath> { keyPath })), new JValue (keyPath));
+		IntPtr resolved = JavaList<KeyPath>.ToLocalJniHandle (new List<KeyPath> { keyPath });
+		Call (values, "resolveKeyPath", "(Lcom/airbnb/lottie/model/KeyPath;ILjava/util/List;Lcom/airbnb/lottie/model/KeyPath;)V", new JValue (keyPath), new JValue (1), new JValue (resolved), new JValue (keyPath));
+		IntPtr listClass = JNIEnv.GetObjectClass (resolved);
+		int javaSize = JNIEnv.CallIntMethod (resolved, JNIEnv.GetMethodID (listClass, "size", "()I"));
+		var last = Java.Lang.Object.GetObject<KeyPath> (JNIEnv.CallObjectMethod (resolved, JNIEnv.GetMethodID (listClass, "get", "(I)Ljava/lang/Object;"), new JValue (javaSize - 1)), JniHandleOwnership.TransferLocalRef);
+		JNIEnv.DeleteLocalRef (listClass);
 		Call (values, "addValueCallback", "(Ljava/lang/Object;Lcom/airbnb/lottie/value/LottieValueCallback;)V", new JValue (new Java.Lang.Integer (1)), new JValue (FromJava<LottieValueCallback> ("com/airbnb/lottie/value/LottieValueCallback", "(Ljava/lang/Object;)V", new JValue (new Java.Lang.Float (0.5f)))));
-		Console.WriteLine ($"key path element <- {string.Join ("; ", values.Log)}");
+		Console.WriteLine ($"key path element <- {string.Join ("; ", values.Log)}; Java's accumulator now holds {javaSize}, the last {last}");
 
 		var layer = Layer ();
 		var trimPath = TrimPath ();

@@ -17,7 +17,7 @@ public class Part001Tests
 	{
 		Assert.Same (ChipRequestKt.Instance, ChipRequestKt.Instance);
 		Assert.Same (IdentifyResponseKt.Instance, IdentifyResponseKt.Instance);
-		Assert.NotNull (new IdentifyRequestKt.Dsl.Companion (null));
+		Assert.Equal ("com.melravan.nortera.contracts.grpc.Identification.IdentifyRequestKt$Dsl$Companion", Android.Runtime.JNIEnv.GetClassNameFromInstance (new IdentifyRequestKt.Dsl.Companion (null).Handle));
 	}
 
 	[Fact]

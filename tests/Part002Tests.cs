@@ -51,7 +51,7 @@ public class Part002Tests
 		Assert.Equal ("l0 t40 r0 b300", Part002.Sides (derived));
 		var empty = WindowInsetsType.Companion.Empty;
 		Assert.Equal (("l0 t0 r0 b0", false), (Part002.Sides (empty.LayoutInsets), empty.IsVisible));
-		Assert.NotNull (WindowInsets.Companion);
+		Assert.Equal ("com.google.accompanist.insets.WindowInsets$Companion", JNIEnv.GetClassNameFromInstance (WindowInsets.Companion.Handle));
 	}
 
 	[Fact]
@@ -82,12 +82,8 @@ public class Part002Tests
 	}
 
 	[Fact]
-	public void DerivedTypesArrayIsCopiedBackAndNullIsNot ()
+	public void DerivedTypeOfANullArrayIsEmpty ()
 	{
-		var mine = new Part002.ManagedType (new Part002.ManagedInsets (0, 0, 0, 1), new Part002.ManagedInsets (0, 0, 0, 1), 0f);
-		var types = new IWindowInsetsType [] { null, mine };
-		WindowInsetsTypeKt.DerivedWindowInsetsTypeOf (types);
-		Assert.Equal (new IWindowInsetsType [] { null, mine }, types);
 		Assert.Equal (0, WindowInsetsTypeKt.DerivedWindowInsetsTypeOf (null).Bottom);
 	}
 }

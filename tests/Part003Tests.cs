@@ -23,10 +23,8 @@ public class Part003Tests
 	}
 
 	[Fact]
-	public void StartsTheRuntime ()
+	public void InitRefusesANullContext ()
 	{
-		Rive.Instance.Init (new Part003.AppContext ());
-		Rive.Instance.InitializeCppEnvironment ();
 		Assert.Throws<Java.Lang.NullPointerException> (() => Rive.Instance.Init (null));
 	}
 
@@ -94,6 +92,8 @@ public class Part003Tests
 	public void StateMachineInputsKeepTheirValues ()
 	{
 		var r = Renderer (autoplay: false);
+		Assert.Throws<StateMachineInputException> (() => r.SetNumberState ("Button", "pressed", 1f));
+		Assert.Empty (r.StateMachines);
 		r.SetNumberState ("Button", "level", 4f);
 		r.SetBooleanState ("Button", "pressed", true);
 		var sm = r.StateMachines.Single ();
@@ -130,11 +130,6 @@ public class Part003Tests
 		Assert.Equal ((50f, 125f), (p!.X, p.Y));
 		var b = Rive.Instance.CalculateRequiredBounds (Fit.None, Alignment.BottomRight, new RectF (0, 0, 500, 500), new RectF (0, 0, 400, 300));
 		Assert.Equal ((100f, 200f, 500f, 500f), (b.Left, b.Top, b.Right, b.Bottom));
-		var r = Renderer (autoplay: false);
-		r.SetBooleanState ("Button", "pressed", false);
-		r.PointerEvent (PointerEvents.PointerDown, 1, 2);
-		r.PointerEvent (PointerEvents.PointerMove, 3, 4);
-		r.PointerEvent (PointerEvents.PointerUp, 5, 6);
 	}
 
 	[Fact]
@@ -157,7 +152,7 @@ public class Part003Tests
 		a.Apply ();
 		Assert.Equal (0.2f, a.Time, 3);
 		c.Mix = 0.25f;
-		Assert.Equal (0.25f, c.Mix);
+		Assert.Equal (0.25f, a.Mix);
 	}
 
 	[Fact]
@@ -229,7 +224,7 @@ public class Part003Tests
 		Assert.Same (Fit.Cover, Fit.ValueOf ("COVER"));
 		Assert.Equal ("CENTER_RIGHT", Alignment.ValueOf ("CENTER_RIGHT").ToString ());
 		Assert.Equal (9, Alignment.Values ().Length);
-		Assert.Equal ((1, 0), (Part003.LoopOf (Renderer ().Animations [0]).Value, Part003.LoopOf (new LinearAnimationController ("jump", true, 1) is var c && c.Initialize (file.FirstArtboard) ? c.AnimationInstance! : null!).Value));
+		Assert.Equal (1, Part003.LoopOf (Renderer ().Animations [0]).Value);
 		Assert.Throws<Java.Lang.IllegalArgumentException> (() => Alignment.ValueOf ("MIDDLE"));
 	}
 

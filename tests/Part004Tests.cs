@@ -52,9 +52,9 @@ public class Part004Tests
 	}
 
 	[Fact]
-	public void BuildConfigConstants ()
+	public void BuildConfigIsTheLibrarysOwnClass ()
 	{
-		Assert.Equal (("release", false, "com.airbnb.lottie.compose"), (BuildConfig.BuildType, BuildConfig.Debug, BuildConfig.LibraryPackageName));
+		Assert.Equal (BuildConfig.LibraryPackageName + ".BuildConfig", JNIEnv.GetClassNameFromInstance (new BuildConfig ().Handle));
 	}
 
 	[Fact]

@@ -52,7 +52,7 @@ public class Part005RestTests
 	public void FaceDetectorFactoryAndPoseProcessor ()
 	{
 		var ctx = new Part005.AppContext ();
-		var detector = new Else.FaceDetectorFactory ().GetFaceDetector (ctx, Part005.FromJava<DalvaNor.Options.Capture> ("com/dalvanor/sdk/DalvaNor$Options$Capture"));
+		var detector = new Else.FaceDetectorFactory ().GetFaceDetector (ctx, Part005.Capture (new JSONObject ("{\"capture\":{}}")));
 		var feature = detector.DetectFace (Part005.Frame (20, 20, 5, 5, 10));
 		Assert.Equal (0.5, feature.NormalizedSize, 3);
 		var limits = new Else.PoseProcessor (new Java.Lang.Float (5), null, null);
@@ -192,6 +192,17 @@ public class Part005RestTests
 	}
 
 	[Fact]
+	public void ActionListenerReceivesTheTaskJavaMade ()
+	{
+		var told = new Part005Rest.RunListener ();
+		IntPtr task = JNIEnv.StartCreateInstance ("case/try", "()V");
+		JNIEnv.FinishCreateInstance (task, "()V");
+		JNIEnv.CallVoidMethod (told.Handle, Part005Rest.Method (told, "do", "(Lcase/try;)V"), new JValue (task));
+		JNIEnv.CallVoidMethod (told.Handle, Part005Rest.Method (told, "do", "(Ljava/lang/Exception;)V"), new JValue (new Java.Lang.Exception ("lost")));
+		Assert.Equal (new [] { "task ArrayTask", "error lost" }, told.Heard);
+	}
+
+	[Fact]
 	public void MessageSinkIsReachedFromJavaAndItsInvokerRejectsOtherObjects ()
 	{
 		var sink = new Part005Rest.LogSink ();
@@ -203,27 +214,34 @@ public class Part005RestTests
 	}
 
 	[Fact]
-	public void TypeRegistrationsMapEachJavaNameToItsTypeInOrder ()
+	public void AnObjectJavaMakesArrivesAsItsRegisteredType ()
 	{
-		Assert.IsType<New.Else> (Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.ToLocalJniHandle (new New.Else (1, "x")), JniHandleOwnership.TransferLocalRef));
+		Assert.IsType<IF.Condition> (Part005.FromJava<Java.Lang.Object> ("if/if"));
+	}
+
+	[Fact]
+	public void TypeRegistrationsPairEachPackageWithItsLookupAndMapToTheNamedTypes ()
+	{
 		var regs = typeof (New.Case).Assembly.GetType ("Java.Interop.__TypeRegistrations");
-		var lookups = (System.Collections.IDictionary) typeof (JavaVm.Vm).GetField ("packageLookups", BindingFlags.Static | BindingFlags.NonPublic).GetValue (null);
-		int mapped = 0;
-		foreach (System.Collections.DictionaryEntry e in lookups)
-			foreach (Converter<string, Type> lookup in (System.Collections.IEnumerable) e.Value)
-				if (lookup.Method.DeclaringType == regs) {
-					Assert.Equal ("lookup_" + ((string) e.Key).Replace ('/', '_') + "_package", lookup.Method.Name);
-					lookup ("?");
-					var mappings = (string[]) regs.GetField (lookup.Method.Name.Replace ("lookup_", "package_").Replace ("_package", "_mappings"), BindingFlags.Static | BindingFlags.NonPublic).GetValue (null);
-					foreach (var m in mappings) {
-						var javaName = m.Substring (0, m.IndexOf (':'));
-						Assert.StartsWith (e.Key + "/", javaName);
-						if (lookup (javaName) is Type type) {
-							mapped++;
-							Assert.Equal (javaName, type.GetCustomAttribute<RegisterAttribute> (false).Name);
-						}
-					}
-				}
-		Assert.Equal (21, mapped);
+		var register = regs.GetMethod ("RegisterPackages");
+		var il = register.GetMethodBody ().GetILAsByteArray ();
+		var packages = new List<string> ();
+		var lookups = new List<MethodBase> ();
+		for (int i = 0; i + 5 < il.Length; i++)
+			if (il [i] == 0x72 && il [i + 4] == 0x70)
+				packages.Add (register.Module.ResolveString (BitConverter.ToInt32 (il, i + 1)));
+			else if (il [i] == 0xFE && il [i + 1] == 0x06 && il [i + 5] == 0x06)
+				lookups.Add (register.Module.ResolveMethod (BitConverter.ToInt32 (il, i + 2)));
+		Assert.Equal (packages.Select (p => "lookup_" + p.Replace ('/', '_') + "_package"), lookups.Select (m => m.Name));
+		foreach (var (package, lookup) in packages.Zip (lookups)) {
+			lookup.Invoke (null, new object [] { "?" });
+			var mappings = (string[]) regs.GetField (lookup.Name.Replace ("lookup_", "package_").Replace ("_package", "_mappings"), BindingFlags.Static | BindingFlags.NonPublic).GetValue (null);
+			foreach (var entry in mappings) {
+				var javaName = entry.Substring (0, entry.IndexOf (':'));
+				Assert.Equal (package, javaName.Substring (0, javaName.LastIndexOf ('/')));
+				if (regs.Assembly.GetType (entry.Substring (entry.IndexOf (':') + 1)) is Type type)
+					Assert.Equal ((type, javaName), (lookup.Invoke (null, new object [] { javaName }), type.GetCustomAttribute<RegisterAttribute> (false).Name));
+			}
+		}
 	}
 }

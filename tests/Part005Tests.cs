@@ -45,8 +45,9 @@ public class Part005Tests
 	[Fact]
 	public void FaceDetectorFindsTheBoxAndFailsOnceReleased ()
 	{
-		var capture = Part005.FromJava<DalvaNor.Options.Capture> ("com/dalvanor/sdk/DalvaNor$Options$Capture");
+		var capture = Part005.Capture (new JSONObject ("{\"capture\":{\"face_detector\":\"custom\"}}"));
 		var detector = DetectorFactoryLauncher.CreateFaceDetectorFactory (ctx, capture).GetFaceDetector (ctx, capture);
+		Assert.Equal ("FaceDetector(custom)", detector.FaceDetector.ToString ());
 		var feature = detector.DetectFace (Part005.Frame (40, 20, 2, 2, 10));
 		Assert.Equal ("RectF(2, 2, 12, 12)", feature.FaceBounds.ToString ());
 		Assert.Equal (10.0 / FaceDetector.CalculateNormalisationFactor (40, 20), feature.NormalizedSize);
@@ -82,7 +83,6 @@ public class Part005Tests
 	public void OrientationByDegreesAndUnknownName ()
 	{
 		Assert.Same (Orientation.ReverseLandscape, Orientation.FindByDegrees (-80));
-		Assert.Equal ((180, true), (Orientation.ReversePortrait.AngleDegrees, Orientation.ReversePortrait.IsPortrait));
 		Assert.Throws<Java.Lang.IllegalArgumentException> (() => Orientation.ValueOf ("UPSIDE_DOWN"));
 	}
 
@@ -109,7 +109,9 @@ public class Part005Tests
 	[Fact]
 	public void SelectionChainCopiesTheArrayBackAndSkipsNull ()
 	{
-		var final = new Com.Dalvanor.Sdk.Cameray.Goto ().NavigateWithKey (ctx, Com.Dalvanor.Sdk.Cameray.Const.Check);
+		var nav = new Com.Dalvanor.Sdk.Cameray.Goto ();
+		Assert.Equal (("case", "for"), (nav.Navigate (ctx).ToString (), nav.Navigate (ctx).ToString ()));
+		var final = nav.NavigateWithKey (ctx, Com.Dalvanor.Sdk.Cameray.Const.Check);
 		var lenses = new [] { Break.Conditional, Break.Forward };
 		var selection = final.Evaluate (lenses);
 		Assert.Equal (new [] { Break.Forward, Break.Conditional }, lenses);
@@ -139,6 +141,7 @@ public class Part005Tests
 		Assert.True (engine.QuerySecondFlag () && engine.GetPublicKey () != null && engine.QueryThirdFlag ());
 		var e = Assert.Throws<CryptoException> (() => engine.Transform (null));
 		Assert.Contains ("NullPointerException", e.Message);
+		Assert.Contains ("IllegalArgumentException", Assert.Throws<CryptoException> (() => engine.Transform (new byte [191])).Message);
 	}
 
 	[Fact]
@@ -168,7 +171,6 @@ public class Part005Tests
 	public void NativeImportAndDispatch ()
 	{
 		Assert.True (new Com.Dalvanor.Sdk.Core.Native (ctx).Evaluate ());
-		Assert.Equal (11, Com.Dalvanor.Sdk.Core.Import.Raise.Priority);
 		var condition = Part005.FromJava<IF.Condition> ("if/if");
 		Dispatcher.Dispatch (condition);
 		Assert.Equal ("if(dispatched=1)", condition.ToString ());

@@ -152,19 +152,36 @@ namespace Android.Runtime
 		}
 	}
 
-	/// <summary>A java.util.List seen from managed code (a copy of its elements).</summary>
-	public sealed class JavaList<T>
+	/// <summary>A java.util.List seen from managed code: reads and writes go through to the Java list.</summary>
+	public sealed class JavaList<T> : IList<T>
 	{
+		readonly List<object> items;
+		JavaList (List<object> items) { this.items = items; }
+
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var list = (java.util.ArrayList) Vm.Get (handle);
-			var r = list.items.Select (o => (T) Vm.FromJava (o, typeof (T))).ToList ();
+			var r = new JavaList<T> (((java.util.ArrayList) Vm.Get (handle)).items);
 			if (transfer != JniHandleOwnership.DoNotTransfer)
 				Vm.DeleteRef (handle);
 			return r;
 		}
+
+		static T From (object o) => (T) Vm.FromJava (o, typeof (T));
+		public T this [int index] { get => From (items [index]); set => items [index] = Vm.ToJava (value); }
+		public int Count => items.Count;
+		public bool IsReadOnly => false;
+		public void Add (T item) => items.Add (Vm.ToJava (item));
+		public void Insert (int index, T item) => items.Insert (index, Vm.ToJava (item));
+		public int IndexOf (T item) => items.IndexOf (Vm.ToJava (item));
+		public bool Contains (T item) => IndexOf (item) >= 0;
+		public bool Remove (T item) => items.Remove (Vm.ToJava (item));
+		public void RemoveAt (int index) => items.RemoveAt (index);
+		public void Clear () => items.Clear ();
+		public void CopyTo (T[] array, int arrayIndex) { foreach (var i in this) array [arrayIndex++] = i; }
+		public IEnumerator<T> GetEnumerator () => items.Select (From).GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 		{

@@ -60,6 +60,8 @@ namespace JavaVm
 		public static string JavaToString (IntPtr handle)
 		{
 			var o = Get (handle);
+			if (o is string s)
+				return s;
 			return (string) Boundary (() => Call (o, GetMethod (ClassOf (o), "toString", "()Ljava/lang/String;", false), new object [0], false));
 		}
 

@@ -39,6 +39,6 @@ namespace @case
 	/// <summary>A task handed to a listener.</summary>
 	public class @try : java.lang.Object
 	{
-		internal @try () {}
+		public @try () {}
 	}
 }

@@ -43,11 +43,11 @@ namespace Com.Airbnb.Lottie.Animation.Keyframe {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.airbnb.lottie.animation.keyframe']/interface[@name='BaseKeyframeAnimation.AnimationListener']"
-		[Register ("com/airbnb/lottie/animation/keyframe/BaseKeyframeAnimation$AnimationListener", "", "Com.Airbnb.Lottie.Animation.Keyframe.BaseKeyframeAnimation+IAnimationListenerInvoker")]
+		[Register ("com/airbnb/lottie/animation/keyframe/BaseKeyframeAnimation$AnimationListener", "", "Com.Airbnb.Lottie.Animation.Keyframe.BaseKeyframeAnimation/IAnimationListenerInvoker")]
 		public partial interface IAnimationListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.airbnb.lottie.animation.keyframe']/interface[@name='BaseKeyframeAnimation.AnimationListener']/method[@name='onValueChanged' and count(parameter)=0]"
-			[Register ("onValueChanged", "()V", "GetOnValueChangedHandler:Com.Airbnb.Lottie.Animation.Keyframe.BaseKeyframeAnimation+IAnimationListenerInvoker, NorteRa.Xamarin.Android.Lottie.SDK")]
+			[Register ("onValueChanged", "()V", "GetOnValueChangedHandler:Com.Airbnb.Lottie.Animation.Keyframe.BaseKeyframeAnimation/IAnimationListenerInvoker, NorteRa.Xamarin.Android.Lottie.SDK")]
 			void OnValueChanged ();
 
 		}

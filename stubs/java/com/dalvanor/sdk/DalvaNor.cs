@@ -14,8 +14,7 @@ namespace com.dalvanor.sdk
 			public class Capture : java.lang.Object
 			{
 				internal readonly JSONObject json;
-				public Capture () : this (new JSONObject ()) {}
-				internal Capture (JSONObject json) { this.json = json; }
+				public Capture (JSONObject json) { this.json = json; }
 				public override string toString () => "Capture" + json.toString ();
 			}
 

@@ -198,7 +198,7 @@ namespace app.rive.runtime.kotlin
 				Play (Find (a.machines [0].name, true, true));
 		}
 
-		/// <summary>The renderer's instance of that name; create makes one from the active artboard if there is none.</summary>
+		/// <summary>The renderer's instance of that name; create makes one from the active artboard if there is none (Play adds it).</summary>
 		NativeObject Find (string name, bool isStateMachine, bool create)
 		{
 			var list = isStateMachine ? stateMachines : animations;
@@ -215,12 +215,14 @@ namespace app.rive.runtime.kotlin
 				throw new JavaThrow (new StateMachineException ($"No StateMachine found with name {name}."));
 			if (made == null)
 				throw new JavaThrow (new AnimationException ($"No Animation found with name {name}."));
-			list.add (made);
 			return made;
 		}
 
 		void Play (NativeObject i)
 		{
+			var list = i is StateMachineInstance ? stateMachines : animations;
+			if (!list.items.Contains (i))
+				list.add (i);
 			if ((i is StateMachineInstance ? playingStateMachines : playingAnimations).add (i))
 				Tell (l => l.notifyPlay ((PlayableInstance) i));
 		}

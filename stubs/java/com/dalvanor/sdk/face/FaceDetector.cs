@@ -3,8 +3,6 @@ namespace com.dalvanor.sdk.face
 {
 	public interface FaceDetector
 	{
-		public const double FACE_TO_EYE_MULTIPLIER = 2.4;
-
 		DalvaNor.FaceDetector getFaceDetector ();
 		model.FaceFeature detectFace (android.graphics.Bitmap bitmap);
 		void release ();

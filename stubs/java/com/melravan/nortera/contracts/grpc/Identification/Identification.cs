@@ -57,9 +57,4 @@ namespace com.melravan.nortera.contracts.grpc.Identification
 			}
 		}
 	}
-
-	public sealed class IdentificationGrpc : java.lang.Object {}
-	public sealed class IdentificationOuterClass : java.lang.Object {}
-	public sealed class IdentifyRequestKtKt : java.lang.Object {}
-	public sealed class IdentifyResponseKtKt : java.lang.Object {}
 }

@@ -62,9 +62,4 @@ namespace com.melravan.nortera.contracts.grpc.Nfc
 	{
 		public static readonly NfcGrpcKt INSTANCE = new NfcGrpcKt ();
 	}
-
-	public sealed class NfcGrpc : java.lang.Object {}
-	public sealed class NfcOuterClass : java.lang.Object {}
-	public sealed class ChipRequestKtKt : java.lang.Object {}
-	public sealed class ProcessRequestKtKt : java.lang.Object {}
 }
