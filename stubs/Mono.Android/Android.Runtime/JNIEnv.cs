@@ -32,7 +32,6 @@ namespace Android.Runtime
 		public static IntPtr FindClass (string classname) => Vm.Boundary (() => Vm.NewRef (Vm.FindClass (classname.Replace ('.', '/'))));
 		public static IntPtr GetObjectClass (IntPtr jobject) => Vm.NewRef (Vm.ClassOf (Vm.Get (jobject)));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj == IntPtr.Zero || Vm.ClassOf (Vm.Get (obj)).IsAssignableTo ((JClass) Vm.Get (clazz));
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => ReferenceEquals (Vm.Get (ref1), Vm.Get (ref2));
 		public static string GetClassNameFromInstance (IntPtr jobject) => Vm.ClassOf (Vm.Get (jobject)).Name.Replace ('/', '.');
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Vm.Boundary (() => Vm.MethodId (Vm.GetMethod ((JClass) Vm.Get (kls), name, signature, false)));
@@ -84,24 +83,17 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Vm.NewRef (Call (jobject, jmethod, parms));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => Vm.NewRef (Call (jclass, jmethod, (JValue*) null, true));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null);
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (bool) Call (jobject, jmethod, parms);
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, (JValue*) null);
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (int) Call (jobject, jmethod, parms);
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, (JValue*) null);
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms);
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, (JValue*) null);
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms);
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (float) Call (jobject, jmethod, parms);
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, (JValue*) null);
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms);
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (double) Call (jobject, jmethod, parms);
 
 		// ---- arrays: a Java array is its own copy; CopyArray moves values across ----
 
 		public static IntPtr NewArray (byte[] array) => Vm.NewRef (array?.Clone ());
-		public static IntPtr NewArray (int[] array) => Vm.NewRef (array?.Clone ());
 		public static IntPtr NewArray (float[] array) => Vm.NewRef (array?.Clone ());
 		public static IntPtr NewArray (string[] array) => Vm.NewRef (array?.Clone ());
 		public static IntPtr NewArray<T> (T[] array) => array == null ? IntPtr.Zero : Vm.NewRef (JavaArray (array));
@@ -133,9 +125,7 @@ namespace Android.Runtime
 		public static void CopyArray (IntPtr src, byte[] dest) => Array.Copy ((Array) Vm.Get (src), dest, dest.Length);
 		public static void CopyArray (byte[] src, IntPtr dest) => Array.Copy (src, (Array) Vm.Get (dest), src.Length);
 		public static void CopyArray (IntPtr src, float[] dest) => Array.Copy ((Array) Vm.Get (src), dest, dest.Length);
-		public static void CopyArray (float[] src, IntPtr dest) => Array.Copy (src, (Array) Vm.Get (dest), src.Length);
 		public static void CopyArray (IntPtr src, string[] dest) => Array.Copy ((Array) Vm.Get (src), dest, dest.Length);
-		public static void CopyArray (string[] src, IntPtr dest) => Array.Copy (src, (Array) Vm.Get (dest), src.Length);
 
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{

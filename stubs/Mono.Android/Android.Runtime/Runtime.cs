@@ -15,14 +15,12 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.All)]
 	public sealed class PreserveAttribute : Attribute
 	{
 		public bool AllMembers;
-		public bool Conditional;
 	}
 
 	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
@@ -35,7 +33,6 @@ namespace Android.Runtime
 	public class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) {}
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) {}
 	}
 
 	public static class JNINativeWrapper
@@ -59,9 +56,7 @@ namespace Android.Runtime
 	public struct JValue
 	{
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] sbyte b;
 		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
@@ -69,9 +64,7 @@ namespace Android.Runtime
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
 		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }

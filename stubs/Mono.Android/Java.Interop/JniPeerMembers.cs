@@ -30,9 +30,7 @@ namespace Java.Interop
 	public struct JniArgumentValue
 	{
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] sbyte b;
 		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
@@ -40,15 +38,12 @@ namespace Java.Interop
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
 		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
@@ -63,7 +58,6 @@ namespace Java.Interop
 		internal readonly JClass Class;
 		internal JniType (JClass c) { Class = c; PeerReference = new JniObjectReference (Vm.NewRef (c), JniObjectReferenceType.Global); }
 		public JniObjectReference PeerReference { get; }
-		public string Name => Class.Name;
 	}
 
 	public static class TypeManager
@@ -159,9 +153,6 @@ namespace Java.Interop
 
 			public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Virtual (id, self, p);
 			public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Virtual (id, self, p);
-			public unsafe sbyte InvokeVirtualSByteMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Virtual (id, self, p);
-			public unsafe char InvokeVirtualCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Virtual (id, self, p);
-			public unsafe short InvokeVirtualInt16Method (string id, IJavaPeerable self, JniArgumentValue* p) => (short) Virtual (id, self, p);
 			public unsafe int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => (int) Virtual (id, self, p);
 			public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => (long) Virtual (id, self, p);
 			public unsafe float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (float) Virtual (id, self, p);
@@ -170,23 +161,14 @@ namespace Java.Interop
 
 			public unsafe void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Invoke (id, self, p, true);
 			public unsafe bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Invoke (id, self, p, true);
-			public unsafe sbyte InvokeNonvirtualSByteMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Invoke (id, self, p, true);
-			public unsafe char InvokeNonvirtualCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Invoke (id, self, p, true);
-			public unsafe short InvokeNonvirtualInt16Method (string id, IJavaPeerable self, JniArgumentValue* p) => (short) Invoke (id, self, p, true);
 			public unsafe int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => (int) Invoke (id, self, p, true);
 			public unsafe long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => (long) Invoke (id, self, p, true);
 			public unsafe float InvokeNonvirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (float) Invoke (id, self, p, true);
-			public unsafe double InvokeNonvirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (double) Invoke (id, self, p, true);
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Vm.LocalRef (Invoke (id, self, p, true));
 
 			public unsafe void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Invoke (id, self, p, false);
 			public unsafe bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Invoke (id, self, p, false);
-			public unsafe sbyte InvokeAbstractSByteMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Invoke (id, self, p, false);
-			public unsafe char InvokeAbstractCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Invoke (id, self, p, false);
-			public unsafe short InvokeAbstractInt16Method (string id, IJavaPeerable self, JniArgumentValue* p) => (short) Invoke (id, self, p, false);
 			public unsafe int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => (int) Invoke (id, self, p, false);
-			public unsafe long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => (long) Invoke (id, self, p, false);
-			public unsafe float InvokeAbstractSingleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (float) Invoke (id, self, p, false);
 			public unsafe double InvokeAbstractDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (double) Invoke (id, self, p, false);
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Vm.LocalRef (Invoke (id, self, p, false));
 		}
@@ -205,11 +187,7 @@ namespace Java.Interop
 
 			public unsafe void InvokeVoidMethod (string id, JniArgumentValue* p) => Invoke (id, p);
 			public unsafe bool InvokeBooleanMethod (string id, JniArgumentValue* p) => (bool) Invoke (id, p);
-			public unsafe sbyte InvokeSByteMethod (string id, JniArgumentValue* p) => (sbyte) Invoke (id, p);
-			public unsafe char InvokeCharMethod (string id, JniArgumentValue* p) => (char) Invoke (id, p);
-			public unsafe short InvokeInt16Method (string id, JniArgumentValue* p) => (short) Invoke (id, p);
 			public unsafe int InvokeInt32Method (string id, JniArgumentValue* p) => (int) Invoke (id, p);
-			public unsafe long InvokeInt64Method (string id, JniArgumentValue* p) => (long) Invoke (id, p);
 			public unsafe float InvokeSingleMethod (string id, JniArgumentValue* p) => (float) Invoke (id, p);
 			public unsafe double InvokeDoubleMethod (string id, JniArgumentValue* p) => (double) Invoke (id, p);
 			public unsafe JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* p) => Vm.LocalRef (Invoke (id, p));
@@ -233,13 +211,11 @@ namespace Java.Interop
 			}
 
 			public JniObjectReference GetObjectValue (string id, IJavaPeerable self) => Vm.LocalRef (Get (id, self));
-			public bool GetBooleanValue (string id, IJavaPeerable self) => (bool) Get (id, self);
 			public int GetInt32Value (string id, IJavaPeerable self) => (int) Get (id, self);
 			public long GetInt64Value (string id, IJavaPeerable self) => (long) Get (id, self);
 			public float GetSingleValue (string id, IJavaPeerable self) => (float) Get (id, self);
 			public double GetDoubleValue (string id, IJavaPeerable self) => (double) Get (id, self);
 			public void SetValue (string id, IJavaPeerable self, JniObjectReference value) => Set (id, self, Vm.Get (value.Handle));
-			public void SetValue (string id, IJavaPeerable self, bool value) => Set (id, self, value);
 			public void SetValue (string id, IJavaPeerable self, int value) => Set (id, self, value);
 			public void SetValue (string id, IJavaPeerable self, long value) => Set (id, self, value);
 			public void SetValue (string id, IJavaPeerable self, float value) => Set (id, self, value);
@@ -258,11 +234,6 @@ namespace Java.Interop
 			}
 
 			public JniObjectReference GetObjectValue (string id) => Vm.LocalRef (Get (id));
-			public bool GetBooleanValue (string id) => (bool) Get (id);
-			public int GetInt32Value (string id) => (int) Get (id);
-			public long GetInt64Value (string id) => (long) Get (id);
-			public float GetSingleValue (string id) => (float) Get (id);
-			public double GetDoubleValue (string id) => (double) Get (id);
 		}
 	}
 }

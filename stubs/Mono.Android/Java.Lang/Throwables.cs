@@ -48,7 +48,6 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected NullPointerException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public NullPointerException (string message) : base (message) {}
 	}
 	[Register ("java/lang/Error", DoNotGenerateAcw=true)]
 	public class Error : Throwable {
@@ -57,7 +56,6 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public Error (string message) : base (message) {}
 	}
 	[Register ("java/lang/NoClassDefFoundError", DoNotGenerateAcw=true)]
 	public class NoClassDefFoundError : Error {
@@ -66,7 +64,6 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected NoClassDefFoundError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public NoClassDefFoundError (string message) : base (message) {}
 	}
 	[Register ("java/lang/NoSuchMethodError", DoNotGenerateAcw=true)]
 	public class NoSuchMethodError : Error {
@@ -75,7 +72,6 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected NoSuchMethodError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public NoSuchMethodError (string message) : base (message) {}
 	}
 	[Register ("java/lang/NoSuchFieldError", DoNotGenerateAcw=true)]
 	public class NoSuchFieldError : Error {
@@ -84,7 +80,6 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected NoSuchFieldError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public NoSuchFieldError (string message) : base (message) {}
 	}
 	[Register ("java/lang/AbstractMethodError", DoNotGenerateAcw=true)]
 	public class AbstractMethodError : Error {
@@ -93,6 +88,5 @@ namespace Java.Lang
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected AbstractMethodError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public AbstractMethodError (string message) : base (message) {}
 	}
 }

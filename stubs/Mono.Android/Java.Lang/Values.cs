@@ -23,7 +23,6 @@ namespace Java.Lang
 		public unsafe int IntValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("intValue.()I", this, null);
 		public unsafe float FloatValue () => _members.InstanceMethods.InvokeVirtualSingleMethod ("floatValue.()F", this, null);
 		public unsafe double DoubleValue () => _members.InstanceMethods.InvokeVirtualDoubleMethod ("doubleValue.()D", this, null);
-		public unsafe long LongValue () => _members.InstanceMethods.InvokeVirtualInt64Method ("longValue.()J", this, null);
 	}
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Number {
@@ -73,22 +72,6 @@ namespace Java.Lang
 			_members.InstanceMethods.FinishCreateInstance ("(D)V", this, __args);
 		}
 	}
-	[Register ("java/lang/Long", DoNotGenerateAcw=true)]
-	public sealed class Long : Number {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Long", typeof (Long));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public unsafe Long (long value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(J)V", GetType (), __args);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(J)V", this, __args);
-		}
-	}
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed class Boolean : Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Boolean", typeof (Boolean));
@@ -104,7 +87,6 @@ namespace Java.Lang
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Z)V", this, __args);
 		}
-		public unsafe bool BooleanValue () => _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("booleanValue.()Z", this, null);
 	}
 	[Register ("java/lang/Math", DoNotGenerateAcw=true)]
 	public sealed class Math : Object {
