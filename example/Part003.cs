@@ -57,7 +57,7 @@ static class Part003
 		O (ArtboardType, Name, "Badge", Width, 64f, Height, 64f));
 
 	/// <summary>The app's context, as an app subclasses it.</summary>
-	public sealed class AppContext : Android.Content.Context {}
+	public sealed class AppContext : Android.App.Application {}
 
 	/// <summary>A managed listener Java tells of playback.</summary>
 	public sealed class Listener : Java.Lang.Object, RiveArtboardRenderer.IListener

@@ -1,4 +1,4 @@
-// Stand-in for the binding of android/content/Context: the abstract app context an app subclasses (type and constructor only).
+// Stand-in for the binding of android/content/Context: the abstract app context that Application extends (type and constructor only).
 using System;
 using Android.Runtime;
 using Java.Interop;

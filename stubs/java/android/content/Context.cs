@@ -1,4 +1,4 @@
-// Stand-in for the Java side of android.content.Context: the abstract app context (an app subclasses it).
+// Stand-in for the Java side of android.content.Context: the abstract app context (Application extends it).
 namespace android.content
 {
 	public abstract class Context : java.lang.Object
