@@ -14,7 +14,7 @@ using CoreFinal = Com.Dalvanor.Sdk.Core.Final;
 static class Part005
 {
 	/// <summary>The app's context (on a device the app hands it over).</summary>
-	public sealed class AppContext : Android.Content.Context {}
+	public sealed class AppContext : Android.App.Application {}
 
 	/// <summary>A managed head-pose detector: yaw is the face's normalised size times omega.</summary>
 	public sealed class SizePoseDetector : Java.Lang.Object, IPoseDetector
