@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using Android.Graphics;
 using Android.Runtime;
 using Com.Dalvanor.Sdk;
@@ -228,9 +229,9 @@ public class Part005RestTests
 		var packages = new List<string> ();
 		var lookups = new List<MethodBase> ();
 		for (int i = 0; i + 5 < il.Length; i++)
-			if (il [i] == 0x72 && il [i + 4] == 0x70)
+			if (il [i] == OpCodes.Ldstr.Value && il [i + 4] == 0x70)
 				packages.Add (register.Module.ResolveString (BitConverter.ToInt32 (il, i + 1)));
-			else if (il [i] == 0xFE && il [i + 1] == 0x06 && il [i + 5] == 0x06)
+			else if ((short) (il [i] << 8 | il [i + 1]) == OpCodes.Ldftn.Value && il [i + 5] == 0x06)
 				lookups.Add (register.Module.ResolveMethod (BitConverter.ToInt32 (il, i + 2)));
 		Assert.Equal (packages.Select (p => "lookup_" + p.Replace ('/', '_') + "_package"), lookups.Select (m => m.Name));
 		foreach (var (package, lookup) in packages.Zip (lookups)) {
