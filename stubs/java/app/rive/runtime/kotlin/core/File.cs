@@ -101,7 +101,7 @@ namespace app.rive.runtime.kotlin.core
 			for (int key; (key = (int) VarUint ()) != 0;) {
 				if (!fieldTypes.TryGetValue (key, out int ft) && !toc.TryGetValue (key, out ft))
 					throw Malformed ($"unknown property key {key}");
-				props [key] = ft switch { 0 => (object) (long) VarUint (), 1 => String (), 2 => (object) Float32 (), 3 => (object) Uint32 (), _ => (object) (Byte () != 0) };
+				props [key] = ft switch { 0 => (long) VarUint (), 1 => String (), 2 => Float32 (), 3 => Uint32 (), _ => Byte () != 0 };
 			}
 			string name = props.TryGetValue (4, out var n) ? (string) n : props.TryGetValue (55, out n) ? (string) n : props.TryGetValue (138, out n) ? (string) n : "";
 			float F (int key, float d) => props.TryGetValue (key, out var v) ? (float) v : d;
